@@ -151,7 +151,7 @@ namespace DefragVolume
                 for (i = 0, loopTo = checked(ListView1.Items.Count - 1); i <= loopTo; i++)
                 {
                     i_in = (int)ListView1.SelectedIndices[i];
-                    filename = "defrag ";
+                    filename = "defrag";
                     // Only the first backslash is removed, so "C:\" becomes "C:" before the switch
                     // is appended.
                     argument = Strings.Replace(ListView1.SelectedItems[0].Text, @"\", "", 1) + " /a  ";
@@ -257,7 +257,7 @@ namespace DefragVolume
             for (i = 0, loopTo = checked(ListView1.Items.Count - 1); i <= loopTo; i++)
             {
                 i_in = (int)ListView1.SelectedIndices[i];
-                filename = "defrag ";
+                filename = "defrag";
                 argument = Strings.Replace(ListView1.SelectedItems[0].Text, @"\", "", 1) + " /f  ";
                 var thread1 = new Thread(CmdRunPOutput);
                 thread1.Start();
@@ -315,7 +315,7 @@ namespace DefragVolume
                 for (i = 0, loopTo = checked(ListView1.Items.Count - 1); i <= loopTo; i++)
                 {
                     i_in = (int)ListView1.SelectedIndices[i];
-                    reportFile = "defrag ";
+                    reportFile = "defrag";
                     // The report run passes only the drive letter, with no switch.
                     reportArgument = Strings.Replace(ListView1.SelectedItems[0].Text, @"\", "", 1);
                     CmdRunPOutputReport(reportFile, reportArgument, ref reportview);

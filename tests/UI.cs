@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>Runs the real forms' message loop and answers the dialogs they open.</summary>
+    static class UI
+    {
+        public static readonly string Root = FindRoot();
+
+        static string FindRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        /// <summary>Processes window messages until done() or the time runs out.</summary>
+        public static bool Pump(Func<bool> done, int ms = 20000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done() && sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
+            return done();
+        }
+
+        /// <summary>
+        /// Runs action; every modal window it opens is handed to seen (its caption recorded) and then
+        /// answered with answer. Returns the captions in order.
+        /// </summary>
+        public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.OK, Action<Form> seen = null)
+        {
+            var captions = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    captions.Add(f.Text);
+                    seen?.Invoke(f);
+                    f.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return captions;
+        }
+
+        public static string TempDir()
+        {
+            var d = Path.Combine(Path.GetTempPath(), "brimelor-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(d);
+            return d;
+        }
+    }
+}
