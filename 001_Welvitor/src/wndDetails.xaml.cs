@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml.XPath;
-using DalneVel_System_Care_1;
 
 namespace Welvitor
 {

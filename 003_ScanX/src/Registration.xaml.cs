@@ -4,7 +4,6 @@ using System.IO.IsolatedStorage;
 using System.Security.Cryptography;
 using System.Windows;
 using System.Windows.Controls;
-using VTRegScan;
 using System.Management;
 using System.Data;
 

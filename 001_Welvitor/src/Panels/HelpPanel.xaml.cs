@@ -14,10 +14,12 @@ namespace Welvitor.Panels
             InitializeComponent();
         }
         /// <summary>
-        /// All three buttons share this handler, and a click on any of them changes nothing.
+        /// All three buttons share this handler; About opens the about window.
         /// </summary>
         private void Start_Clicked(object sender, RoutedEventArgs e)
         {
+            if (sender == btnHelpAbout)
+                new wndAbout().ShowDialog();
         }
 
       

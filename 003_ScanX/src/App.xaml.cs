@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ScanX
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace ScanX
+{
+    public partial class wndMain : Window
+    {
+        public wndMain()
+        {
+            InitializeComponent();
+        }
+    }
+}
