@@ -1141,8 +1141,8 @@ private Label lbl_system_opti = new Label();
             // of cleaning. A missing value reads as 0 and lets cleaning proceed.
             if (status_dtails == 3986841)
             {
-                trail_period_stope_scan _trail_period_stope_scan = new trail_period_stope_scan();
-                _trail_period_stope_scan.ShowDialog();
+                trial_period_form _trial_period_form = new trial_period_form();
+                _trial_period_form.ShowDialog();
             }
             else
             {
@@ -1169,8 +1169,8 @@ private Label lbl_system_opti = new Label();
             status_dtails = Convert.ToInt32(Obj);
             if (status_dtails == 3986841)
             {
-                trail_period_stope_scan _trail_period_stope_scan = new trail_period_stope_scan();
-                _trail_period_stope_scan.ShowDialog();
+                trial_period_form _trial_period_form = new trial_period_form();
+                _trial_period_form.ShowDialog();
             }
             else
             {
@@ -1230,8 +1230,8 @@ private Label lbl_system_opti = new Label();
             status_dtails = Convert.ToInt32(Obj);
             if (status_dtails == 3986841)
             {
-                trail_period_stope_scan _trail_period_stope_scan = new trail_period_stope_scan();
-                _trail_period_stope_scan.ShowDialog();
+                trial_period_form _trial_period_form = new trial_period_form();
+                _trial_period_form.ShowDialog();
                 
             }
             else
@@ -1272,11 +1272,11 @@ private Label lbl_system_opti = new Label();
             Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
             // The five counters are reset before the scan starts, so the total at the end counts
             // only this scan. An OS branch that matches nothing leaves its counter at 0.
-            objReg.SetValue("er_cnt_cache", 0, RegistryValueKind.String);
-            objReg.SetValue("er_cnt_int_tempfile", 0, RegistryValueKind.String);
-            objReg.SetValue("er_cnt_mru", 0, RegistryValueKind.String);
-            objReg.SetValue("er_cnt_temp_exp", 0, RegistryValueKind.String);
-            objReg.SetValue("er_cnt_thumb", 0, RegistryValueKind.String);
+            objReg.SetValue("er_cnt_cache", 0.ToString(), RegistryValueKind.String);
+            objReg.SetValue("er_cnt_int_tempfile", 0.ToString(), RegistryValueKind.String);
+            objReg.SetValue("er_cnt_mru", 0.ToString(), RegistryValueKind.String);
+            objReg.SetValue("er_cnt_temp_exp", 0.ToString(), RegistryValueKind.String);
+            objReg.SetValue("er_cnt_thumb", 0.ToString(), RegistryValueKind.String);
 
 
             Label lbl_disk_cleanup = new Label();
@@ -2295,7 +2295,7 @@ private Label lbl_system_opti = new Label();
                     RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
                     // The running count is saved on every file. The last write equals the final
                     // count that bck_mru_RunWorkerCompleted adds up.
-                    objRsk.SetValue("er_cnt_int_tempfile", i, RegistryValueKind.String);
+                    objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -2328,7 +2328,7 @@ private Label lbl_system_opti = new Label();
                         System.Threading.Thread.Sleep(50);
 
                         RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                        objRsk.SetValue("er_cnt_int_tempfile", i, RegistryValueKind.String);
+                        objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
                     }
                     Application.DoEvents();
                     if (i < 1)
@@ -2356,7 +2356,7 @@ private Label lbl_system_opti = new Label();
                     SetLabelValue_ThreadSafe(lbl_count_temp, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(50);
                     RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_int_tempfile", i, RegistryValueKind.String);
+                    objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
                 }
                 Application.DoEvents();
                 if (i < 1)
@@ -3363,7 +3363,7 @@ private Label lbl_system_opti = new Label();
                     SetLabelValue_ThreadSafe(lbl_count_cache, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(50);
                     RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_cache", i, RegistryValueKind.String);
+                    objRsk.SetValue("er_cnt_cache", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -3415,7 +3415,7 @@ private Label lbl_system_opti = new Label();
                 SetLabelValue_ThreadSafe(lb_count_temp_expl, "(" + i.ToString() + " Item Found)");
                 System.Threading.Thread.Sleep(100);
                 RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                objRsk.SetValue("er_cnt_temp_exp", i, RegistryValueKind.String);
+                objRsk.SetValue("er_cnt_temp_exp", i.ToString(), RegistryValueKind.String);
 
 
                 // CancellationPending is checked once per file, so a cancel stops after the
@@ -3470,7 +3470,7 @@ private Label lbl_system_opti = new Label();
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(100);
                     RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_thumb", i, RegistryValueKind.String);
+                    objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -3498,7 +3498,7 @@ private Label lbl_system_opti = new Label();
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(100);
                     RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_thumb", i, RegistryValueKind.String);
+                    objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -3530,7 +3530,7 @@ private Label lbl_system_opti = new Label();
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(100);
                     RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_thumb", i, RegistryValueKind.String);
+                    objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -3582,7 +3582,7 @@ private Label lbl_system_opti = new Label();
                 SetLabelValue_ThreadSafe(lbl_count_mru, "(" + i.ToString() + " Item Found)");
                 System.Threading.Thread.Sleep(100);
                 RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                objRsk.SetValue("er_cnt_mru", i, RegistryValueKind.String);
+                objRsk.SetValue("er_cnt_mru", i.ToString(), RegistryValueKind.String);
                 
             }
 
@@ -3673,7 +3673,7 @@ private Label lbl_system_opti = new Label();
             objReg.SetValue("last time scan date", datee2, RegistryValueKind.String);
             // Clean_up_Load fills the history labels only when this value is 1. The value is
             // written as the string "1", which Convert.ToInt32 reads back as 1.
-            objReg.SetValue("acti_cleanup", 1, RegistryValueKind.String);
+            objReg.SetValue("acti_cleanup", 1.ToString(), RegistryValueKind.String);
             objReg.SetValue("last time scan check", "Check up", RegistryValueKind.String);
             object objj;
             string pass;
@@ -3719,7 +3719,7 @@ private Label lbl_system_opti = new Label();
                     // creates. Until then OpenSubKey returns null, the try swallows the exception
                     // and the loop ends early.
                     RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-                    objRsk.SetValue("fix_int_opti", i, RegistryValueKind.String);
+                    objRsk.SetValue("fix_int_opti", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -3785,7 +3785,7 @@ private Label lbl_system_opti = new Label();
                 SetLabelValue_ThreadSafe(lbl_count_thumb, "(Please Wait)");
                 System.Threading.Thread.Sleep(200);
                 RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-                objRsk.SetValue("fix_explorere", i, RegistryValueKind.String);
+                objRsk.SetValue("fix_explorere", i.ToString(), RegistryValueKind.String);
             }
 
             Application.DoEvents();
@@ -3851,7 +3851,7 @@ private Label lbl_system_opti = new Label();
                 SetLabelValue_ThreadSafe(lbl_count_mru, "( Please Wait)");
                 System.Threading.Thread.Sleep(100);
                 RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-                objRsk.SetValue("fix_mru", i, RegistryValueKind.String);
+                objRsk.SetValue("fix_mru", i.ToString(), RegistryValueKind.String);
             }
 
             Application.DoEvents();
@@ -3960,8 +3960,8 @@ private Label lbl_system_opti = new Label();
             status_dtails = Convert.ToInt32(Obj);
             if (status_dtails == 3986841)
             {
-                trail_period_stope_scan _trail_period_stope_scan = new trail_period_stope_scan();
-                _trail_period_stope_scan.ShowDialog();
+                trial_period_form _trial_period_form = new trial_period_form();
+                _trial_period_form.ShowDialog();
             }
             else
             {

@@ -87,7 +87,7 @@ namespace BrimeLor
                     {
                         case " screen1":
 
-                            cntrl.Controls.Add(new BrimeLor.CleanUP.clean_screen1());
+                            cntrl.Controls.Add(new BrimeLor.CleanUP._1clickoptimizer());
                             break;
                     }
                 }

@@ -58,7 +58,8 @@ namespace BrimeLor
             // The key goes into the hidden text box, and the query parameter reads it back from
             // there. A null key throws here.
             text_key.Text = key.ToString();
-            System.Data.SqlClient.SqlConnection objcon1 = new System.Data.SqlClient.SqlConnection(@"Data Source=203.0.113.10;Initial Catalog=ExampleLicensing;Persist Security Info=True;User ID=<db-user>;Password=<db-password>");
+            // The licence database is named by the "Licensing" connection string of the program's settings.
+            System.Data.SqlClient.SqlConnection objcon1 = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Licensing"].ConnectionString);
             objcon1.Open();
             System.Data.SqlClient.SqlCommand up = new System.Data.SqlClient.SqlCommand("select Activate_date,processer_Id,EndDate,Name,is_active from Activation where Lecense_Key=@key ", objcon1);
             up.Parameters.AddWithValue("@key", text_key.Text);

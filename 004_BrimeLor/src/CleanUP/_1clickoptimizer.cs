@@ -283,13 +283,13 @@ namespace BrimeLor.CleanUP
             // The Protection key must exist, because OpenSubKey returns null otherwise.
             // Convert.ToInt32 turns a missing value (null) into 0, which does not match, so
             // cleaning proceeds. Only the one stored value opens the trial dialog instead.
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
+            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
             object o = key.GetValue("status_details");
             int value = Convert.ToInt32(o);
             if (value == 3986841)
             {
                 // ShowDialog blocks until the dialog closes, and nothing is cleaned on this path.
-                trail_period_stope_scan c = new trail_period_stope_scan();
+                trial_period_form c = new trial_period_form();
                 (c).ShowDialog();
             }
             else
@@ -316,12 +316,12 @@ namespace BrimeLor.CleanUP
 
         private void btn_mru_Click(object sender, EventArgs e)
         {
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
+            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
             object o = key.GetValue("status_details");
             int value = Convert.ToInt32(o);
             if (value == 3986841)
             {
-                trail_period_stope_scan c = new trail_period_stope_scan();
+                trial_period_form c = new trial_period_form();
                 (c).ShowDialog();
             }
             else
@@ -392,12 +392,12 @@ namespace BrimeLor.CleanUP
 
            
 
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
+            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
             object o = key.GetValue("status_details");
             int value = Convert.ToInt32(o);
             if (value == 3986841)
             {
-                trail_period_stope_scan c = new trail_period_stope_scan();
+                trial_period_form c = new trial_period_form();
                 (c).ShowDialog();
             }
             else
@@ -1375,8 +1375,8 @@ namespace BrimeLor.CleanUP
                     // When no files are found, nothing is written and the previous scan's value
                     // stays. The key must already exist: OpenSubKey returns null otherwise, and
                     // the catch then ends the count after the first file.
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_int_tempfile", i, RegistryValueKind.String);
+                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
+                    key.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
 
 
                 }
@@ -1549,8 +1549,8 @@ namespace BrimeLor.CleanUP
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_cache, "(" + i.ToString() + " Item Found)");
                     Thread.Sleep(50);
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_cache", i, RegistryValueKind.String);
+                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
+                    key.SetValue("er_cnt_cache", i.ToString(), RegistryValueKind.String);
 
 
                 }
@@ -1624,8 +1624,8 @@ namespace BrimeLor.CleanUP
                 // seconds.
                 Thread.Sleep(100);
 
-                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
-                key.SetValue("er_cnt_temp_exp", i, RegistryValueKind.String);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
+                key.SetValue("er_cnt_temp_exp", i.ToString(), RegistryValueKind.String);
 
                 // CancellationPending only becomes true after CancelAsync on a worker with
                 // WorkerSupportsCancellation set. When it does, the stage stops with the count at
@@ -1717,8 +1717,8 @@ namespace BrimeLor.CleanUP
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     Thread.Sleep(100);
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_thumb", i, RegistryValueKind.String);
+                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
+                    key.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
 
                 }
 
@@ -1766,8 +1766,8 @@ namespace BrimeLor.CleanUP
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     Thread.Sleep(100);
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_thumb", i, RegistryValueKind.String);
+                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
+                    key.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
 
                 }
 
@@ -1888,8 +1888,8 @@ namespace BrimeLor.CleanUP
                 i++;
                 SetLabelValue_ThreadSafe(lbl_count_mru, "(" + i.ToString() + " Item Found)");
                 Thread.Sleep(100);
-                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection", true);
-                key.SetValue("er_cnt_mru", i, RegistryValueKind.String);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
+                key.SetValue("er_cnt_mru", i.ToString(), RegistryValueKind.String);
 
             }
 
@@ -2034,7 +2034,7 @@ namespace BrimeLor.CleanUP
             lbl_count_cache.ForeColor = System.Drawing.Color.Green;
             lbl_count_temp.ForeColor = System.Drawing.Color.Green;
             progressBar1.Visible = false;
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection\\fix", true);
+            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection\\fix", true);
             lbl_path.Text = "successfully Item Cleaned";
         }
 
@@ -2075,7 +2075,7 @@ namespace BrimeLor.CleanUP
                 SetLabelValue_ThreadSafe(lb_count_temp_expl, "( Please Wait)");
                 SetLabelValue_ThreadSafe(lbl_count_thumb, "(( Please Wait)");
                 Thread.Sleep(200);
-                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection\\fix", true);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection\\fix", true);
                
 
 
@@ -2149,7 +2149,7 @@ namespace BrimeLor.CleanUP
                 SetLabelValue_ThreadSafe(lbl_count_mru, "( Please Wait)");
               
                 Thread.Sleep(100);
-                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\TELLAREX-PC-Security\\Protection\\fix", true);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection\\fix", true);
               
 
             }

@@ -1293,7 +1293,7 @@ namespace BrimeLor.CleanUP
             int a1 = Convert.ToInt32(o1);
             if (a1 == 3986841)
             {
-                trail_period_stope_scan obj = new trail_period_stope_scan();
+                trial_period_form obj = new trial_period_form();
                 obj.ShowDialog();
                 return;
             }

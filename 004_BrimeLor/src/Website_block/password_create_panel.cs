@@ -68,7 +68,7 @@ namespace BrimeLor.Website_block
             else if (txt_box_new_pass.Text == txt_re_enter.Text)
             {
                 myKey.SetValue("encr", txt_box_new_pass.Text.ToString(), RegistryValueKind.String);
-                myKey.SetValue("act", 1, RegistryValueKind.String);
+                myKey.SetValue("act", 1.ToString(), RegistryValueKind.String);
                 MessageBox.Show("Master Password Sucessfully Changed", "Information !!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.Hide();
                 Block_WebSite blk = new Block_WebSite();

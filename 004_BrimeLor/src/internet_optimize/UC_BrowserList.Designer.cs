@@ -26,6 +26,7 @@ namespace BrimeLor.internet_optimize
         {
             this.panel1 = new System.Windows.Forms.Panel();
             this.FLPnlBrowserList = new System.Windows.Forms.FlowLayoutPanel();
+            this.button1 = new System.Windows.Forms.Button();
             this.panel2 = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
             this.pic_box_list_browser_name = new System.Windows.Forms.PictureBox();
@@ -109,6 +110,15 @@ namespace BrimeLor.internet_optimize
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.panel1);
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(640, 265);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(90, 30);
+            this.button1.Text = "Next";
+            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.Controls.Add(this.button1);
             this.Name = "UC_BrowserList";
             this.Size = new System.Drawing.Size(802, 303);
             this.Load += new System.EventHandler(this.UC_BrowserList_Load);
@@ -124,6 +134,7 @@ namespace BrimeLor.internet_optimize
         #endregion
 
         private System.Windows.Forms.Panel panel1;
+        internal System.Windows.Forms.Button button1;
         private System.Windows.Forms.FlowLayoutPanel FLPnlBrowserList;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Label label2;

@@ -310,19 +310,17 @@ namespace BrimeLor.internet_optimize
                 // Example: "Profiles/abc.default" gives "...\Firefox\Profiles\abc.default\".
                 path = path.Replace("/", @"\");
                 ActualMozillaFirefoxPath = MozillaFirefoxPath + path + @"\";
-                // This field is reassigned from its own value, so every call adds the profile path
-                // to it once more. ActualMozillaFirefoxPath is rebuilt from the fixed base each
-                // time. GetBrowserFiles calls this method on every run.
-                MozillaFirefoxLocalAppDataPath = MozillaFirefoxLocalAppDataPath + path + @"\";
+                // Rebuilt from the fixed base, as ActualMozillaFirefoxPath is, since GetBrowserFiles
+                // calls this method on every run.
+                MozillaFirefoxLocalAppDataPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Mozilla\Firefox\" + path + @"\";
 
                 // *********  for Netscape Navigator ******
                 iniHandlerMozila = new clsINIHandler(NetscapeNavigatorPath + "\\Profiles.ini");
                 path = iniHandlerMozila.IniReadValue("Profile0", "Path");
                 path = path.Replace("/", @"\");
                 ActualNetscapeNavigatorPath = NetscapeNavigatorPath + path + @"\";
-                // Same pattern as for Firefox: the LocalAppData field grows by the profile path on
-                // each call, while the Actual* field is rebuilt.
-                NetscapeNavigatorLocalAppDataPath = NetscapeNavigatorLocalAppDataPath + path + @"\";
+                // Same pattern as for Firefox: rebuilt from the fixed base on each call.
+                NetscapeNavigatorLocalAppDataPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Netscape\Navigator\" + path + @"\";
             }
         }
 
