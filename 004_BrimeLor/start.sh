@@ -1,7 +1,7 @@
 #!/bin/sh
 # Starts BrimeLor under Mono (in Xvfb when no display is set), after `dotnet build Suite.slnx`.
 # C:\Windows\... is looked up as /Windows/... under MONO_IOMAP: the stand-ins of stubs/Windows are
-# linked in there, and SYSTEMROOT is C:\Windows as on Windows.
+# linked in there, and SYSTEMROOT is \Windows (Mono reads no drive letter in a file path).
 root=$(cd "$(dirname "$0")/.." && pwd)
 mkdir -p /Windows && cp -rsf "$root/stubs/Windows/." /Windows/
 # Host value: the Windows product name (Module.GetOSName), which Mono's registry lacks.
@@ -10,6 +10,6 @@ if [ ! -f "$reg/values.xml" ]; then
     mkdir -p "$reg"
     printf '<values>\n<value name="ProductName"\ntype="string">%s</value>\n</values>\n' "${WINDOWS_PRODUCT_NAME:-Windows 7 Professional}" > "$reg/values.xml"
 fi
-export PATH="$root/stubs:$PATH" MONO_IOMAP=all SYSTEMROOT='C:\Windows'
+export PATH="$root/stubs:$PATH" MONO_IOMAP=all SYSTEMROOT='\Windows'
 exe="$root/004_BrimeLor/bin/Debug/net48/BrimeLor.exe"
 if [ -n "$DISPLAY" ]; then exec mono "$exe"; else exec xvfb-run -a mono "$exe"; fi

@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BrimeLor;
+using Microsoft.Win32;
+
+namespace Tests
+{
+    /// <summary>Starts BrimeLor's main window as Program.Main does, on folders and registry values made here.</summary>
+    static class Brime
+    {
+        public const string Protection = @"Software\VN-PC-Security\Protection";
+        /// <summary>The folder that SYSTEMROOT names for the test.</summary>
+        public static string WindowsDir;
+
+        /// <summary>Sets the Windows product name, SYSTEMROOT and the Protection branch, then opens Form1.</summary>
+        public static Form1 Start(string productName = "Windows 7 Professional")
+        {
+            using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
+                key.SetValue("ProductName", productName);
+            WindowsDir = UI.TempDir();
+            Environment.SetEnvironmentVariable("SYSTEMROOT", WindowsDir);
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\VN-PC-Security", false);
+            Module.GetMachineInfo();
+            Module.registryentry();
+            Module.objFrm1 = new Form1();
+            Module.objFrm1.Show();
+            return Module.objFrm1;
+        }
+
+        public static RegistryKey ProtectionKey() => Registry.CurrentUser.OpenSubKey(Protection, true);
+
+        /// <summary>Makes count files in a folder below dir and returns the folder.</summary>
+        public static string Files(string dir, int count)
+        {
+            Directory.CreateDirectory(dir);
+            for (int i = 0; i < count; i++) File.WriteAllText(Path.Combine(dir, "f" + i + ".tmp"), "x");
+            return dir;
+        }
+
+        /// <summary>The first control of type T below root.</summary>
+        public static T Find<T>(Control root) where T : Control =>
+            root.Controls.OfType<T>().FirstOrDefault() ?? root.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
+
+        public static void Click(Control c) => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+    }
+}
