@@ -3,13 +3,16 @@
 # C:\Windows\... is looked up as /Windows/... under MONO_IOMAP: the stand-ins of stubs/Windows are
 # linked in there, and SYSTEMROOT is \Windows (Mono reads no drive letter in a file path).
 root=$(cd "$(dirname "$0")/.." && pwd)
-mkdir -p /Windows && cp -rsf "$root/stubs/Windows/." /Windows/
+mkdir -p /Windows/Temp /Windows/Prefetch /Windows/Logs && cp -rsf "$root/stubs/Windows/." /Windows/
 # Host value: the Windows product name (Module.GetOSName), which Mono's registry lacks.
 reg="${MONO_REGISTRY_PATH:-/etc/mono/registry}/LocalMachine/software/microsoft/windows nt/currentversion"
 if [ ! -f "$reg/values.xml" ]; then
     mkdir -p "$reg"
     printf '<values>\n<value name="ProductName"\ntype="string">%s</value>\n</values>\n' "${WINDOWS_PRODUCT_NAME:-Windows 7 Professional}" > "$reg/values.xml"
 fi
-export PATH="$root/stubs:$PATH" MONO_IOMAP=all SYSTEMROOT='\Windows'
+# The user's temporary folder (%TEMP%), which the clean-up empties, as Windows keeps it under the
+# local application data folder.
+TEMP="${TEMP:-$HOME/.local/share/Temp}" && mkdir -p "$TEMP"
+export PATH="$root/stubs:$PATH" MONO_IOMAP=all SYSTEMROOT='\Windows' TEMP
 exe="$root/004_BrimeLor/bin/Debug/net48/BrimeLor.exe"
 if [ -n "$DISPLAY" ]; then exec mono "$exe"; else exec xvfb-run -a mono "$exe"; fi

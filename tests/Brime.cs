@@ -20,7 +20,10 @@ namespace Tests
             using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
                 key.SetValue("ProductName", productName);
             WindowsDir = UI.TempDir();
+            foreach (var folder in new[] { "Temp", "Prefetch", "Logs" })
+                Directory.CreateDirectory(Path.Combine(WindowsDir, folder));
             Environment.SetEnvironmentVariable("SYSTEMROOT", WindowsDir);
+            Environment.SetEnvironmentVariable("TEMP", Directory.CreateDirectory(Path.Combine(WindowsDir, "UserTemp")).FullName);
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\VN-PC-Security", false);
             Module.GetMachineInfo();
             Module.registryentry();
@@ -28,6 +31,8 @@ namespace Tests
             Module.objFrm1.Show();
             return Module.objFrm1;
         }
+
+        public static string LocalAppData => Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
         public static RegistryKey ProtectionKey() => Registry.CurrentUser.OpenSubKey(Protection, true);
 
@@ -43,6 +48,13 @@ namespace Tests
         public static T Find<T>(Control root) where T : Control =>
             root.Controls.OfType<T>().FirstOrDefault() ?? root.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
 
+        /// <summary>A private field of the page (its controls are private).</summary>
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);
+
+        public static string Value(string name, string sub = Protection) => Registry.CurrentUser.OpenSubKey(sub)?.GetValue(name) as string;
+
+        /// <summary>Raises a control's Click, as a click on it does (PictureBox tiles and buttons alike).</summary>
         public static void Click(Control c) => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
     }
 }
