@@ -1,9 +1,9 @@
 #!/bin/sh
 # Starts BrimeLor under Mono (in Xvfb when no display is set), after `dotnet build Suite.slnx`.
-# C:\Windows\... is looked up as /Windows/... under MONO_IOMAP: the stand-ins of stubs/Windows are
-# linked in there, and SYSTEMROOT is \Windows (Mono reads no drive letter in a file path).
+# C:\Windows\... is looked up as /Windows/... under MONO_IOMAP: the stand-ins of stubs/Windows (and
+# of stubs/WINDOWS, for the path spelled so) are linked in there, and SYSTEMROOT is \Windows (Mono reads no drive letter in a file path).
 root=$(cd "$(dirname "$0")/.." && pwd)
-mkdir -p /Windows/Temp /Windows/Prefetch /Windows/Logs && cp -rsf "$root/stubs/Windows/." /Windows/
+mkdir -p /Windows/Temp /Windows/Prefetch /Windows/Logs /WINDOWS && cp -rsf "$root/stubs/Windows/." /Windows/ && cp -rsf "$root/stubs/WINDOWS/." /WINDOWS/
 # Host value: the Windows product name (Module.GetOSName), which Mono's registry lacks.
 reg="${MONO_REGISTRY_PATH:-/etc/mono/registry}/LocalMachine/software/microsoft/windows nt/currentversion"
 if [ ! -f "$reg/values.xml" ]; then
