@@ -68,7 +68,7 @@ namespace Tests
                 UI.Pump(() => form.lblStatus.Text.Contains("Analysis of"));
             });
             Assert.Contains("Free space", form.lblStatus.Text);
-            Assert.Equal(new[] { "Disk Defragmentation" }, captions);
+            Assert.StartsWith("Disk Defragmentation|Analysis is complete for: ", Assert.Single(captions));
             Assert.Equal("Analyzed", form.ListView1.Items[0].SubItems[1].Text);
             Assert.True(form.btnDefragment.Enabled);
         }
@@ -83,7 +83,7 @@ namespace Tests
                 form.btnDefragment.PerformClick();
                 UI.Pump(() => form.setstatus.Text.EndsWith("defragment Files completed"));
             });
-            Assert.Equal(new[] { "Disk Defragmentation" }, captions);
+            Assert.StartsWith("Disk Defragmentation|Defragmentation is complete for ", Assert.Single(captions));
             Assert.Equal("Defragment", form.ListView1.Items[0].SubItems[1].Text);
             Assert.Equal(0, form.ProgressBar1.Value);
             Assert.True(form.btnViewReport.Enabled);

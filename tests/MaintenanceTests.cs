@@ -119,7 +119,7 @@ namespace Tests
             Module.MachineOS = os;
             UI.Dialogs(() => Brime.Click(F<Panel>("panel1")), DialogResult.No);
             Assert.False(File.Exists(log));
-            Assert.Equal(new[] { "Clean Information" }, UI.Dialogs(() => Brime.Click(F<Panel>("panel1")), DialogResult.Yes));
+            Assert.Equal(new[] { "Clean Information|Are you sure you want to restart your computer with Safe Mode now ?" }, UI.Dialogs(() => Brime.Click(F<Panel>("panel1")), DialogResult.Yes));
             Assert.Contains(script, Log());
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -32,20 +33,26 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs action; every modal window it opens is handed to seen (its caption recorded) and then
-        /// answered with answer. Returns the captions in order.
+        /// Runs action; every modal window it opens, nested ones too, is handed to seen once and then
+        /// answered with answer. Returns the captions in order, a message box's text after a "|".
         /// </summary>
         public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.OK, Action<Form> seen = null)
         {
             var captions = new List<string>();
+            var handled = new HashSet<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && handled.Add(f)).ToList())
                 {
-                    captions.Add(f.Text);
-                    seen?.Invoke(f);
-                    f.DialogResult = answer;
+                    var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
+                    captions.Add(f.Text + (text == null ? "" : "|" + text));
+                    // Run from the dialog's own loop, so that the windows it opens are answered too.
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        seen?.Invoke(f);
+                        if (!f.IsDisposed) f.DialogResult = answer;
+                    }));
                 }
             };
             timer.Start();
