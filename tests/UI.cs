@@ -34,15 +34,18 @@ namespace Tests
 
         /// <summary>
         /// Runs action; every modal window it opens, nested ones too, is handed to seen once and then
-        /// answered with answer. Returns the captions in order, a message box's text after a "|".
+        /// answered with answer, even where a dialog's own handler opens them. Returns the captions in order, a message box's text after a "|".
         /// </summary>
         public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.OK, Action<Form> seen = null)
         {
             var captions = new List<string>();
-            var handled = new HashSet<Form>();
+            var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());   // only windows opened from here on
+            Exception failure = null;
+            int level = ++depth;   // a call made from a dialog answers the windows opened after it
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                if (level != depth) return;
                 foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && handled.Add(f)).ToList())
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
@@ -50,15 +53,21 @@ namespace Tests
                     // Run from the dialog's own loop, so that the windows it opens are answered too.
                     f.BeginInvoke((Action)(() =>
                     {
-                        seen?.Invoke(f);
+                        // An exception thrown in the dialog's loop would end the test host: it is
+                        // handed on once the action returns.
+                        try { seen?.Invoke(f); }
+                        catch (Exception ex) { failure = failure ?? ex; }
                         if (!f.IsDisposed) f.DialogResult = answer;
                     }));
                 }
             };
             timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            try { action(); } finally { timer.Stop(); timer.Dispose(); depth--; }
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
             return captions;
         }
+
+        static int depth;
 
         public static string TempDir()
         {
