@@ -136,7 +136,7 @@ namespace Tests
         }
 
         [Fact]
-        public void BootUpTile_RunsTheScriptAndEnablesThePageWhenTheProgressEnds()
+        public void BootUpAndShutdownTiles_RunTheirScriptAndEnableThePageWhenTheProgressEnds()
         {
             var log = Path.Combine(UI.TempDir(), "stubs.log");
             Environment.SetEnvironmentVariable("STUB_LOG", log);
@@ -148,6 +148,11 @@ namespace Tests
             Assert.Equal("Boot UP Optimize Sucessfully completed", F<Label>("label2").Text);
             Assert.True(UI.Pump(() => File.Exists(log)));
             Assert.Contains("boot up optimize.bat", File.ReadAllText(log));
+
+            F<Timer>("timer2").Interval = 5;
+            Brime.Click(F<PictureBox>("pic_box_startup"));   // the Shutdown tile
+            Assert.True(UI.Pump(() => dashboard.Enabled && F<Label>("lbl_path").Text.StartsWith("Shutdown time Boot Sucessfully completed")));
+            Assert.True(UI.Pump(() => File.ReadAllText(log).Contains("shutdown_boot.bat")));
         }
 
         [Fact]
