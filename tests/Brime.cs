@@ -48,6 +48,12 @@ namespace Tests
         public static T Find<T>(Control root) where T : Control =>
             root.Controls.OfType<T>().FirstOrDefault() ?? root.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
 
+        /// <summary>
+        /// Waits for the trial window's scan to end (Rescan shows again): closing it while its
+        /// workers still write to it can bring Mono down.
+        /// </summary>
+        public static bool Scanned(Form trial) => UI.Pump(() => Field<LinkLabel>(trial, "lnk_recsan").Visible && Field<Label>(trial, "issus_path").Text == "Successfully Scan Completed", 30000);
+
         /// <summary>A private field of the page (its controls are private).</summary>
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);

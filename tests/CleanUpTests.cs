@@ -83,7 +83,7 @@ namespace Tests
         static Type Shown(Action action)
         {
             Type shown = null;
-            UI.Dialogs(action, DialogResult.Cancel, f => shown = f.GetType());
+            UI.Dialogs(action, DialogResult.Cancel, f => { shown = f.GetType(); Brime.Scanned(f); });
             return shown;
         }
 
@@ -99,6 +99,7 @@ namespace Tests
             Brime.Click(F<Button>("btn_clean_mem_optim"));
             Assert.False(F<Button>("btn_clean_mem_optim").Visible);
             Assert.Equal("Please Wait", F<Label>("lbl_path").Text);
+            UI.Pump(() => !F<System.ComponentModel.BackgroundWorker>("bck_rec_mem_clean").IsBusy);
         }
 
         [Fact]

@@ -62,7 +62,7 @@ namespace Tests
             foreach (var button in new[] { "btn_fix_explorer", "btn_temp_clean", "btn_mru" })
             {
                 Type shown = null;
-                UI.Dialogs(() => Brime.Click(F<Button>(button)), DialogResult.Cancel, f => shown = f.GetType());
+                UI.Dialogs(() => Brime.Click(F<Button>(button)), DialogResult.Cancel, f => { shown = f.GetType(); Brime.Scanned(f); });
                 Assert.Equal(typeof(trial_period_form), shown);
             }
             Assert.Equal(3, Directory.GetFiles(prefetch).Length);

@@ -39,14 +39,11 @@ namespace Tests
             {
                 if (f is trial_period_form trial)
                 {
-                    Assert.True(Scanned(trial));
+                    Assert.True(Brime.Scanned(trial));
                     act(trial);
 
                 }
             });
-
-        /// <summary>The scan ends with Rescan shown again.</summary>
-        static bool Scanned(trial_period_form trial) => UI.Pump(() => F<LinkLabel>(trial, "lnk_recsan").Visible && F<Label>(trial, "issus_path").Text == "Successfully Scan Completed", 30000);
 
         [Fact]
         public void TrialWindow_ScansItsFiveRowsAndRescans()
@@ -57,7 +54,7 @@ namespace Tests
                     new[] { "issu_lbl_temp_int", "issu_lbl_temp", "issu_lbl_prefetch", "issu_lbl_log", "issu_lbl_tumb" }.Select(n => F<Label>(trial, n).Text));
                 Brime.Files(Path.Combine(Brime.WindowsDir, "Temp"), 4);
                 Brime.Click(F<LinkLabel>(trial, "lnk_recsan"));
-                Assert.True(Scanned(trial));
+                Assert.True(Brime.Scanned(trial));
                 Assert.Equal("(4 Item Found)", F<Label>(trial, "issu_lbl_temp").Text);
             });
         }
