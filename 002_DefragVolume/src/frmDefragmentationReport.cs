@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace DefragVolume
 {
-    public partial class frmDefragmentationReport : Form
+    public class frmDefragmentationReport : Form
     {
         internal RichTextBox RichTextBox1;
 
