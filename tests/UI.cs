@@ -39,6 +39,7 @@ namespace Tests
         public static List<string> Dialogs(Action action, DialogResult answer = DialogResult.OK, Action<Form> seen = null)
         {
             var captions = new List<string>();
+            var answered = new List<Form>();
             var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());   // only windows opened from here on
             Exception failure = null;
             int level = ++depth;   // a call made from a dialog answers the windows opened after it
@@ -50,6 +51,7 @@ namespace Tests
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
                     captions.Add(f.Text + (text == null ? "" : "|" + text));
+                    answered.Add(f);
                     // Run from the dialog's own loop, so that the windows it opens are answered too.
                     f.BeginInvoke((Action)(() =>
                     {
@@ -63,6 +65,9 @@ namespace Tests
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); depth--; }
+            // The program leaves its closed dialogs to the collector; Mono is steadier when the
+            // thread that made them disposes them.
+            foreach (var f in answered) if (!f.IsDisposed) f.Dispose();
             if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
             return captions;
         }
