@@ -17,6 +17,15 @@ namespace Tests
         /// <summary>Sets the Windows product name, SYSTEMROOT and the Protection branch, then opens Form1.</summary>
         public static Form1 Start(string productName = "Windows 7 Professional")
         {
+            if (!linked)
+            {
+                // As the README's start command does: Windows' programs and the product's scripts
+                // where Mono looks for C:\Windows\..., and stand-ins on PATH.
+                foreach (var windows in new[] { "Windows", "WINDOWS" })
+                    Run("sh", "-c \"mkdir -p /" + windows + " && cp -rsf '" + UI.Root + "/stubs/" + windows + "/.' /" + windows + "/\"");
+                Environment.SetEnvironmentVariable("PATH", Path.Combine(UI.Root, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+                linked = true;
+            }
             using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
                 key.SetValue("ProductName", productName);
             WindowsDir = UI.TempDir();
@@ -30,6 +39,14 @@ namespace Tests
             Module.objFrm1 = new Form1();
             Module.objFrm1.Show();
             return Module.objFrm1;
+        }
+
+        static bool linked;
+
+        public static void Run(string file, string args)
+        {
+            using (var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, args) { UseShellExecute = false }))
+                p.WaitForExit();
         }
 
         public static string LocalAppData => Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);

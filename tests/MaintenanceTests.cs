@@ -18,23 +18,12 @@ namespace Tests
 
         public MaintenanceTests()
         {
-            // As the README's start command does: Windows' programs and the product's scripts
-            // where Mono looks for C:\Windows\..., and stand-ins on PATH.
-            foreach (var windows in new[] { "Windows", "WINDOWS" })
-                Run("sh", "-c \"mkdir -p /" + windows + " && cp -rsf '" + UI.Root + "/stubs/" + windows + "/.' /" + windows + "/\"");
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(UI.Root, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("STUB_LOG", log);
             main.btn_maintenance.PerformClick();
             page = (Maintenance)main.pnl_clean_dashboard.Controls[0];
         }
 
         public void Dispose() => main.Dispose();
-
-        static void Run(string file, string args)
-        {
-            using (var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false }))
-                p.WaitForExit();
-        }
 
         T F<T>(string name) => Brime.Field<T>(page, name);
 
@@ -70,7 +59,7 @@ namespace Tests
         {
             var source = Brime.Files(UI.TempDir(), 2);
             Brime.Files(Path.Combine(source, "sub"), 1);
-            var target = Path.Combine(UI.TempDir(), "backup");
+            var target = Path.Combine(source, "backup");   // inside the folder backed up
             Brime.Click(F<Panel>("pnl_backup"));
             var backup = (backupfile)F<Panel>("panel_maintains_dashboard").Controls[0];
             backup.txt_source.Text = source;
@@ -78,13 +67,14 @@ namespace Tests
             backup.btn_backup.PerformClick();
             Assert.Equal("3 files backed up to " + target, backup.lbl_result.Text);
             Assert.True(File.Exists(Path.Combine(target, "sub", "f0.tmp")));
+            Assert.False(Directory.Exists(Path.Combine(target, "backup")));
         }
 
         [Fact]
         public void UndeleteFiles_ListsTheRecycleBinAndRestoresAnItem()
         {
             var drive = UI.TempDir();
-            Run("mount", "--bind " + drive + " " + drive);   // a drive of its own (Mono lists mount points)
+            Brime.Run("mount", "--bind " + drive + " " + drive);   // a drive of its own (Mono lists mount points)
             try
             {
                 var bin = Directory.CreateDirectory(Path.Combine(drive, "$Recycle.Bin", "S-1-5-21-1")).FullName;
@@ -108,7 +98,7 @@ namespace Tests
                 Assert.Empty(Directory.GetFiles(bin));
                 Assert.Empty(bin1.lv_deleted.Items.Cast<ListViewItem>().Where(i => i.Text == original));
             }
-            finally { Run("umount", drive); }
+            finally { Brime.Run("umount", drive); }
         }
 
         [Theory]

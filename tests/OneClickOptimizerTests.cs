@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using BrimeLor;
 using BrimeLor.CleanUP;
@@ -30,8 +31,11 @@ namespace Tests
 
         void Open()
         {
+            main.btn_clean_up.PerformClick();   // Clean Up has a pnl_clean_dashboard of its own
+            var cleanUp = main.pnl_clean_dashboard.Controls[0];
             main.btn_one_click.PerformClick();
             page = (_1clickoptimizer)main.pnl_clean_dashboard.Controls[0];
+            Assert.Empty(Brime.Field<Panel>(cleanUp, "pnl_clean_dashboard").Controls.OfType<_1clickoptimizer>());
             Assert.True(UI.Pump(() => F<Label>("lbl_path").Text.StartsWith("successfully Scan Completed"), 60000));
         }
 

@@ -32,11 +32,14 @@ namespace BrimeLor
 
         private void btn_one_click_Click(object sender, EventArgs e)
         {
+            // Module's search for the panel is recursive: emptied first, only this one is found (so in btn_internet_Click).
+            pnl_clean_dashboard.Controls.Clear();
             Module.LoadUC(" screen1");
         }
 
         private void btn_internet_Click(object sender, EventArgs e)
         {
+            pnl_clean_dashboard.Controls.Clear();
             Module.LoadUC1("screen1");
         }
 

@@ -19,16 +19,16 @@ namespace BrimeLor
 
         public Service()
         {
-            lv_services = new ListView { View = View.Details, FullRowSelect = true, MultiSelect = false, GridLines = true, Location = new System.Drawing.Point(10, 10), Size = new System.Drawing.Size(600, 260) };
+            lv_services = new ListView { View = View.Details, FullRowSelect = true, MultiSelect = false, GridLines = true, Location = new System.Drawing.Point(10, 10), Size = new System.Drawing.Size(550, 230) };
             lv_services.Columns.Add("Service", 160);
-            lv_services.Columns.Add("Display name", 330);
+            lv_services.Columns.Add("Display name", 270);
             lv_services.Columns.Add("Start type", 100);
-            cmb_start_type = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(370, 285), Size = new System.Drawing.Size(140, 21) };
+            cmb_start_type = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(320, 250), Size = new System.Drawing.Size(140, 21) };
             cmb_start_type.Items.AddRange(new object[] { StartTypes[2], StartTypes[3], StartTypes[4] });
-            btn_apply = new Button { Text = "Apply", Location = new System.Drawing.Point(520, 280), Size = new System.Drawing.Size(90, 30) };
+            btn_apply = new Button { Text = "Apply", Location = new System.Drawing.Point(470, 245), Size = new System.Drawing.Size(90, 30) };
             btn_apply.Click += btn_apply_Click;
             Controls.AddRange(new Control[] { lv_services, cmb_start_type, btn_apply });
-            Size = new System.Drawing.Size(620, 320);
+            Size = new System.Drawing.Size(571, 284);
             Load += (s, e) => ListServices();
         }
 

@@ -16,15 +16,15 @@ namespace BrimeLor
 
         public Startup()
         {
-            lv_startup = new ListView { View = View.Details, FullRowSelect = true, MultiSelect = false, GridLines = true, Location = new System.Drawing.Point(10, 10), Size = new System.Drawing.Size(600, 260) };
+            lv_startup = new ListView { View = View.Details, FullRowSelect = true, MultiSelect = false, GridLines = true, Location = new System.Drawing.Point(10, 10), Size = new System.Drawing.Size(550, 230) };
             lv_startup.Columns.Add("Program", 150);
-            lv_startup.Columns.Add("Command", 360);
+            lv_startup.Columns.Add("Command", 300);
             lv_startup.Columns.Add("Registry", 80);
-            btn_remove = new Button { Text = "Remove", Location = new System.Drawing.Point(520, 280), Size = new System.Drawing.Size(90, 30) };
+            btn_remove = new Button { Text = "Remove", Location = new System.Drawing.Point(470, 245), Size = new System.Drawing.Size(90, 30) };
             btn_remove.Click += btn_remove_Click;
             Controls.Add(lv_startup);
             Controls.Add(btn_remove);
-            Size = new System.Drawing.Size(620, 320);
+            Size = new System.Drawing.Size(571, 284);
             Load += (s, e) => ListEntries();
         }
 

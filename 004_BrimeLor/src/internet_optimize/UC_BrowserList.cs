@@ -20,8 +20,8 @@ namespace BrimeLor.internet_optimize
         int optionPanelChkBxX = 20;
         int optionPanelChkBxY = 3;
         /// <summary>
-        /// Each option row after Bookmarks sits 21 px below the previous one. Checkboxes land at y
-        /// 3, 24, 45 ... 129 and labels at 9, 30 ... 135, which fits in the 170 px options panel.
+        /// Each option row sits 21 px below the previous one. Checkboxes land at y
+        /// 3, 24, 45 ... 150 and labels at 9, 30 ... 156, which fits in the 191 px options panel.
         /// </summary>
         int optionPanelChkBxOffset = 21;
 
@@ -156,6 +156,8 @@ namespace BrimeLor.internet_optimize
 
             
             #endregion
+            chkY += optionPanelChkBxOffset;
+            lblY += optionPanelLBLOffset;
 
             #region Bookmarks
             
@@ -286,7 +288,7 @@ namespace BrimeLor.internet_optimize
             
 
             pnl.Width = pnlMainWidth;
-            pnl.Height = 170;
+            pnl.Height = 191;
             pnl.Controls.Add(chkB);
             pnl.Controls.Add(lbl);
             pnl.Controls.Add(chkBBMK);

@@ -20,15 +20,15 @@ namespace BrimeLor.internet_optimize
         public UC_ISecurity_BrowserFilesList(clsInetnerSecurity obj)
         {
             objInternet = obj;
-            lvFiles = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, Location = new System.Drawing.Point(3, 3), Size = new System.Drawing.Size(790, 240) };
+            lvFiles = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, Location = new System.Drawing.Point(3, 3), Size = new System.Drawing.Size(616, 240) };
             lvFiles.Columns.Add("Browser", 130);
-            lvFiles.Columns.Add("Section", 170);
-            lvFiles.Columns.Add("File", 470);
-            btn_clean = new Button { Text = "Clean", Location = new System.Drawing.Point(700, 250), Size = new System.Drawing.Size(90, 30) };
+            lvFiles.Columns.Add("Section", 150);
+            lvFiles.Columns.Add("File", 310);
+            btn_clean = new Button { Text = "Clean", Location = new System.Drawing.Point(529, 250), Size = new System.Drawing.Size(90, 30) };
             btn_clean.Click += btn_clean_Click;
-            lbl_status = new Label { Location = new System.Drawing.Point(3, 250), Size = new System.Drawing.Size(690, 50) };
+            lbl_status = new Label { Location = new System.Drawing.Point(3, 250), Size = new System.Drawing.Size(520, 50) };
             Controls.AddRange(new Control[] { lvFiles, btn_clean, lbl_status });
-            Size = new System.Drawing.Size(802, 303);
+            Size = new System.Drawing.Size(624, 300);
             Load += (s, e) => ListFiles();
         }
 

@@ -59,16 +59,19 @@ namespace BrimeLor
             }
         }
 
+        /// <summary>Lists the source before the target is made, so a target inside it is never copied into itself.</summary>
         private static int Copy(DirectoryInfo source, string target)
         {
+            FileInfo[] files = source.GetFiles();
+            DirectoryInfo[] dirs = source.GetDirectories();
             Directory.CreateDirectory(target);
             int count = 0;
-            foreach (FileInfo file in source.GetFiles())
+            foreach (FileInfo file in files)
             {
                 file.CopyTo(Path.Combine(target, file.Name), true);
                 count++;
             }
-            foreach (DirectoryInfo dir in source.GetDirectories())
+            foreach (DirectoryInfo dir in dirs)
                 count += Copy(dir, Path.Combine(target, dir.Name));
             return count;
         }
