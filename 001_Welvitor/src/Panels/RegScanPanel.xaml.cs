@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
@@ -25,8 +26,19 @@ namespace Welvitor.Panels
         {
             InitializeComponent();
         }
+        /// <summary>
+        /// Scans the areas whose boxes are ticked (the boxes stand in the order of
+        /// RegistryScanner.Area), shown by the RegScanActivePanel beside this panel.
+        /// </summary>
         private void Start_Clicked(object sender, RoutedEventArgs e)
         {
+            var areas = stkCheckPanel.Children.OfType<CheckBox>().Select((box, i) => box.IsChecked == true ? (RegistryScanner.Area?)i : null).Where(a => a != null).Select(a => a.Value).ToList();
+            if (areas.Count == 0)
+            {
+                MessageBox.Show("Please tick at least one area to scan.");
+                return;
+            }
+            ((Panel)Parent).Children.OfType<RegScanActivePanel>().Single().Scan(areas);
         }
 
         private void Checkbox_Checked(object sender, RoutedEventArgs e)
@@ -104,7 +116,7 @@ namespace Welvitor.Panels
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-           RunRegFile("My.Resources.gametweaks");
+           RunRegFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gametweaks.reg"));
         }
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
