@@ -15,6 +15,8 @@ fi
 # The user's temporary folder (%TEMP%), which the clean-up empties, as Windows keeps it under the
 # local application data folder.
 TEMP="${TEMP:-$HOME/.local/share/Temp}" && mkdir -p "$TEMP"
+# The thumbnail cache folder of every Windows profile (%LOCALAPPDATA%\Microsoft\Windows\Explorer), which the clean-up empties.
+mkdir -p "$HOME/.local/share/Microsoft/Windows/Explorer"
 # The user's profile and roaming application data (%USERPROFILE%, %APPDATA%), where the browsers keep theirs.
 USERPROFILE="${USERPROFILE:-$HOME}" APPDATA="${APPDATA:-$HOME/AppData/Roaming}" && mkdir -p "$APPDATA"
 export PATH="$root/stubs:$PATH" MONO_IOMAP=all SYSTEMROOT='\Windows' TEMP USERPROFILE APPDATA
