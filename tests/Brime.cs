@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -45,7 +46,7 @@ namespace Tests
 
         public static void Run(string file, string args)
         {
-            using (var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, args) { UseShellExecute = false }))
+            using (var p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false }))
                 p.WaitForExit();
         }
 

@@ -45,8 +45,6 @@ namespace Welvitor
 
         public void Cancel() => cancelled = true;
 
-        public bool Cancelled => cancelled;
-
         /// <summary>Scans the areas one after another until the last one is done or Cancel is called.</summary>
         public void Scan(IEnumerable<Area> areas)
         {

@@ -32,7 +32,8 @@ namespace BrimeLor
 
         private void btn_one_click_Click(object sender, EventArgs e)
         {
-            // Module's search for the panel is recursive: emptied first, only this one is found (so in btn_internet_Click).
+            // Module.LoadUC and LoadUC1 search for pnl_clean_dashboard recursively: the panel is
+            // emptied first so that only this one is found, not the one of the page it held.
             pnl_clean_dashboard.Controls.Clear();
             Module.LoadUC(" screen1");
         }

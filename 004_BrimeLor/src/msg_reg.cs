@@ -82,11 +82,8 @@ namespace BrimeLor
 
             objcon1.Close();
 
-            // Only a key that the database holds as active is confirmed: no row, or an inactive
-            // one, refuses the activation as a failed connection does.
-            if (isactive2 != bool.TrueString && isactive2 != "1")
-                throw new InvalidOperationException("the licence database holds no active licence for this key.");
 
+            // This is null only when no row matched. The labels then keep their designer defaults.
             if (isactive2 != null)
             {
                 lbl_lic_txt.Text = isactive2.ToString();
@@ -95,6 +92,11 @@ namespace BrimeLor
                 lbl_e4xpire_txt.Text = enddate2.ToString();
                 lbl_pro_txt.Text = processor2.ToString();
             }
+
+            // Only a key that the database holds as active is confirmed: no row, or an inactive
+            // one, refuses the activation as a failed connection does.
+            if (isactive2 != bool.TrueString && isactive2 != "1")
+                throw new InvalidOperationException("the licence database holds no active licence for this key.");
         }
 
 

@@ -32,7 +32,8 @@ namespace Welvitor.Panels
         /// </summary>
         private void Start_Clicked(object sender, RoutedEventArgs e)
         {
-            var areas = stkCheckPanel.Children.OfType<CheckBox>().Select((box, i) => box.IsChecked == true ? (RegistryScanner.Area?)i : null).Where(a => a != null).Select(a => a.Value).ToList();
+            var boxes = stkCheckPanel.Children.OfType<CheckBox>().ToList();
+            var areas = Enumerable.Range(0, boxes.Count).Where(i => boxes[i].IsChecked == true).Select(i => (RegistryScanner.Area)i).ToList();
             if (areas.Count == 0)
             {
                 MessageBox.Show("Please tick at least one area to scan.");
