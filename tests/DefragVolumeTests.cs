@@ -73,9 +73,23 @@ namespace Tests
             Assert.True(form.btnDefragment.Enabled);
         }
 
+        /// <summary>Puts a defragmenter written from script first on PATH while action runs.</summary>
+        static void WithDefragmenter(string script, Action action)
+        {
+            var dir = UI.TempDir();
+            File.WriteAllText(Path.Combine(dir, "defrag"), "#!/bin/sh\n" + script);
+            Process.Start("chmod", "+x " + Path.Combine(dir, "defrag")).WaitForExit();
+            var path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
+            try { action(); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+        }
+
         [Fact]
         public void Defragment_FillsTheBarThenEnablesTheReport()
         {
+            Assert.Empty(UI.Dialogs(() => form.btnDefragment.PerformClick()));   // nothing selected
+            Assert.False(form.Timer1.Enabled);
             SelectFirstDrive();
             form.Timer1.Interval = 10;
             var captions = UI.Dialogs(() =>
@@ -87,6 +101,21 @@ namespace Tests
             Assert.Equal("Defragment", form.ListView1.Items[0].SubItems[1].Text);
             Assert.Equal(0, form.ProgressBar1.Value);
             Assert.True(form.btnViewReport.Enabled);
+        }
+
+        [Fact]
+        public void Defragment_ReportsCompletionOnlyWhenTheDefragmenterHasEnded()
+        {
+            SelectFirstDrive();
+            form.Timer1.Interval = 10;
+            string status = null;
+            WithDefragmenter("for i in 1 2 3 4 5 6 7 8 9 10 11 12 13 14 15; do echo \"pass $i\"; sleep 0.1; done\necho done\n", () =>
+                UI.Dialogs(() =>
+                {
+                    form.btnDefragment.PerformClick();
+                    UI.Pump(() => form.setstatus.Text.EndsWith("defragment Files completed"));
+                }, seen: f => status = form.lblStatus.Text));
+            Assert.EndsWith("done\r\n", status);
         }
 
         [Fact]

@@ -19,6 +19,7 @@ namespace DefragVolume
         private bool IsValid;
         private string filename;
         private string argument;
+        private Thread thread1;
         public frmDefragmentation()
         {
             Load += frmDefragmentation_Load;
@@ -62,11 +63,11 @@ namespace DefragVolume
                 ListView1.Columns.Add("Free Space", 90, HorizontalAlignment.Center);
                 ListView1.Columns.Add("%Free Space", 95, HorizontalAlignment.Center);
                 ListView1.Items.Clear();
-                // Reading DriveFormat or TotalSize on a drive that is not ready throws. The catch
-                // sits outside the loop, so the remaining drives are skipped.
+                // Reading DriveFormat or TotalSize on a drive that is not ready throws, so such a
+                // drive is passed over; the catch sits outside the loop.
                 foreach (DriveInfo dilocal in My.MyProject.Computer.FileSystem.Drives)
                 {
-                    if (dilocal.DriveType == DriveType.Fixed)
+                    if (dilocal.DriveType == DriveType.Fixed && dilocal.IsReady)
                     {
                         string StatusValue = null;
                         long TotalBytes = 0L;
@@ -178,9 +179,6 @@ namespace DefragVolume
                     setstatus.Text = ListView1.SelectedItems[0].Text + "  analyzing...";
                     break;
                 }
-
-                // This runs right after the thread starts, not when analysis finishes.
-                setstatus.Text = ListView1.SelectedItems[0].Text + " analyze files completed";
             }
             catch (Exception ex)
             {
@@ -192,16 +190,12 @@ namespace DefragVolume
 
         public void CmdRunPOutput()
         {
-            // The thread started by the buttons only posts this method back to the UI thread and
-            // waits for it. The process is read on the UI thread, and DoEvents keeps the form
-            // responsive meanwhile.
-            if (InvokeRequired)
+            // Runs on the thread started by the buttons: the process is read here, and only the
+            // status panel and the closing message are posted to the UI thread. A failure (no
+            // defragmenter, or the row unselected meanwhile) ends the run here.
+            try
             {
-                Invoke(new MethodInvoker(CmdRunPOutput));
-            }
-            else
-            {
-                lblStatus.Text = "";
+                Invoke(new MethodInvoker(() => lblStatus.Text = ""));
                 int count;
                 Process P;
                 string error_Renamed;
@@ -215,29 +209,40 @@ namespace DefragVolume
                 P1.CreateNoWindow = true;
                 P1.WindowStyle = ProcessWindowStyle.Hidden;
                 P1.RedirectStandardOutput = true;
-                P = Process.Start(P1);
-                StreamReader stmr = P.StandardOutput;
-                while (!stmr.EndOfStream)
+                using (P = Process.Start(P1))
                 {
-                    Application.DoEvents();
-                    error_Renamed = stmr.ReadLine();
-                    // With a count of 1, only the first tab in each line is removed.
-                    error_Renamed = Strings.Replace(error_Renamed, "\t", "", 1);
-                    // The first two output lines are skipped. The rest are appended to the status
-                    // panel.
-                    if (count > 1)
-                        lblStatus.Text = lblStatus.Text + error_Renamed + "\r\n";
-                    Application.DoEvents();
-                    count = checked(count + 1);
-                }
+                    StreamReader stmr = P.StandardOutput;
+                    while (!stmr.EndOfStream)
+                    {
+                        error_Renamed = stmr.ReadLine();
+                        // With a count of 1, only the first tab in each line is removed.
+                        error_Renamed = Strings.Replace(error_Renamed, "\t", "", 1);
+                        // The first two output lines are skipped. The rest are appended to the status
+                        // panel.
+                        string line = error_Renamed;
+                        if (count > 1)
+                            Invoke(new MethodInvoker(() => lblStatus.Text = lblStatus.Text + line + "\r\n"));
+                        count = checked(count + 1);
+                    }
 
-                P.WaitForExit();
+                    P.WaitForExit();
+                }
                 // Only analysis runs show a message. error_Renamed then holds the last line the
                 // process wrote.
                 if (Strings.InStr(argument, "/a") != 0)
                 {
-                    Interaction.MsgBox("Analysis is complete for: " + ListView1.SelectedItems[0].Text + "\r\n" + error_Renamed, MsgBoxStyle.Information, "Disk Defragmentation");
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        setstatus.Text = ListView1.SelectedItems[0].Text + " analyze files completed";
+                        Interaction.MsgBox("Analysis is complete for: " + ListView1.SelectedItems[0].Text + "\r\n" + error_Renamed, MsgBoxStyle.Information, "Disk Defragmentation");
+                    }));
                 }
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                var ex2 = ex;
+                ProjectData.ClearProjectError();
             }
         }
 
@@ -246,11 +251,14 @@ namespace DefragVolume
             int i = 0;
             int i_in;
             int loopTo;
+            if (ListView1.SelectedItems.Count == 0)
+                return;
             lblStatus.Text = "";
             ProgressBar1.Visible = true;
             flag = 2;
             // The bar is driven only by the timer, not by the defrag process. With the default
-            // Step of 10 and a 1000 ms interval, it fills in about 10 seconds.
+            // Step of 10 and a 1000 ms interval, it fills in about 10 seconds, then waits full
+            // for the process to end.
             Timer1.Start();
             btnDefragment.Enabled = false;
             setstatus.Visible = true;
@@ -259,7 +267,7 @@ namespace DefragVolume
                 i_in = (int)ListView1.SelectedIndices[i];
                 filename = "defrag";
                 argument = Strings.Replace(ListView1.SelectedItems[0].Text, @"\", "", 1) + " /f  ";
-                var thread1 = new Thread(CmdRunPOutput);
+                thread1 = new Thread(CmdRunPOutput);
                 thread1.Start();
                 ListView1.Items[i_in].SubItems[1].Text = "Defragment";
                 if (Operators.CompareString(ListView1.Items[i_in].SubItems[1].Text, "Defragment", false) == 0)
@@ -283,10 +291,10 @@ namespace DefragVolume
         {
             ProgressBar1.PerformStep();
             setstatus.Text = "Processing. . .";
-            if (ProgressBar1.Value >= ProgressBar1.Maximum)
+            if (ProgressBar1.Value >= ProgressBar1.Maximum && !thread1.IsAlive)
             {
                 Timer1.Stop();
-                // This message appears when the bar is full, whether or not the process has ended.
+                // This message appears once the bar is full and the process has ended.
                 Interaction.MsgBox("Defragmentation is complete for '" + ListView1.SelectedItems[0].Text + "'" + '\r' + '\n' + "Some files on this volume could not be defragmented." + '\r' + '\n' + "Please check the defragmentation report for the list of these files.", MsgBoxStyle.Information, "Disk Defragmentation");
                 setstatus.Text = ListView1.SelectedItems[0].Text + " defragment Files completed";
                 ProgressBar1.Enabled = true;
@@ -316,8 +324,9 @@ namespace DefragVolume
                 {
                     i_in = (int)ListView1.SelectedIndices[i];
                     reportFile = "defrag";
-                    // The report run passes only the drive letter, with no switch.
-                    reportArgument = Strings.Replace(ListView1.SelectedItems[0].Text, @"\", "", 1);
+                    // The report is the defragmenter's verbose analysis; the drive alone would
+                    // start a full defragmentation.
+                    reportArgument = Strings.Replace(ListView1.SelectedItems[0].Text, @"\", "", 1) + " /a /v";
                     CmdRunPOutputReport(reportFile, reportArgument, ref reportview);
                     break;
                 }
@@ -363,16 +372,18 @@ namespace DefragVolume
             P1.CreateNoWindow = true;
             P1.WindowStyle = ProcessWindowStyle.Hidden;
             P1.RedirectStandardOutput = true;
-            P = Process.Start(P1);
-            stmr = P.StandardOutput;
-            while (!stmr.EndOfStream)
+            using (P = Process.Start(P1))
             {
-                outputInfo = stmr.ReadLine();
-                reportview = reportview + outputInfo + "\r\n";
-                Application.DoEvents();
-            }
+                stmr = P.StandardOutput;
+                while (!stmr.EndOfStream)
+                {
+                    outputInfo = stmr.ReadLine();
+                    reportview = reportview + outputInfo + "\r\n";
+                    Application.DoEvents();
+                }
 
-            P.WaitForExit();
+                P.WaitForExit();
+            }
         }
 
         /// <summary>
