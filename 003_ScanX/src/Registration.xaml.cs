@@ -90,8 +90,7 @@ namespace ScanX
                         }
                     }
                     txtReg.Text = "";
-                    Registration r = new Registration();
-                    r.Close();
+                    Close();
                 }
             }
 

@@ -292,6 +292,8 @@ namespace Welvitor.Panels
             startInfo.RedirectStandardOutput = true;
 
             var process = Process.Start(startInfo);
+            // Read while the loop below waits, so that defrag never blocks on a full pipe.
+            var outputText = process.StandardOutput.ReadToEndAsync();
             process.PriorityClass = ProcessPriorityClass.BelowNormal;
 
             // Polls once a second. Once a dfrgntfs process appears, it is dropped to Idle priority
@@ -308,7 +310,7 @@ namespace Welvitor.Panels
                 }
             }
 
-            string output = "Defrag results for drive " + drive + "\r\n\r\n" + process.StandardOutput.ReadToEnd();
+            string output = "Defrag results for drive " + drive + "\r\n\r\n" + outputText.Result;
 
             if (appendOutput) File.AppendAllText(outputPath, "\r\n" + output);
             else File.WriteAllText(outputPath, output);
