@@ -47,14 +47,16 @@ namespace Tests
                 F<Button>(f, "Btn_ok").PerformClick();
             });
             Assert.Equal(new[] { "Create Master password", "Confirmation Message|Please Enter a value First Then Click OK", "Information !!!|Password Donot Match", "Information !!!|Master Password Sucessfully Changed", "Website Block" }, shown);
-            Assert.Equal("s3cret", Brime.Value("encr"));
+            Assert.NotEqual("s3cret", Brime.Value("encr"));   // kept as a salted hash
+            Assert.True(Password_panel.PasswordMatches("s3cret", Brime.Value("encr")));
+            Assert.False(Password_panel.PasswordMatches("other", Brime.Value("encr")));
             Assert.Equal("1", Brime.Value("act"));
         }
 
         [Fact]
         public void ChangeMasterPassword_NeedsTheCurrentOneFirst()
         {
-            Brime.ProtectionKey().SetValue("encr", "old");
+            Brime.ProtectionKey().SetValue("encr", Password_panel.HashPassword("old"));
             Brime.ProtectionKey().SetValue("act", "1");
             var shown = Use(main.btn_master_password, f =>
             {
@@ -62,19 +64,22 @@ namespace Tests
                 Type(f, "txt_current_pass", "wrong");
                 F<Button>(f, "btn_re_pass").PerformClick();
                 Type(f, "txt_current_pass", "old");
+                F<Button>(f, "btn_re_pass").PerformClick();   // no new password typed
+                Assert.True(Password_panel.PasswordMatches("old", Brime.Value("encr")));
                 Type(f, "txt_box_new_pass", "new");
                 Type(f, "txt_re_enter", "new");
                 F<Button>(f, "btn_re_pass").PerformClick();
             });
             Assert.Contains("Information !!!|Password Donot Currect", shown);
+            Assert.Contains("Confirmation Message|Please Enter a value First Then Click OK", shown);
             Assert.Equal("Website Block", shown.Last());
-            Assert.Equal("new", Brime.Value("encr"));
+            Assert.True(Password_panel.PasswordMatches("new", Brime.Value("encr")));
         }
 
         [Fact]
         public void EnterPassword_OpensTheBlockingScreenOnlyForTheStoredOne()
         {
-            Brime.ProtectionKey().SetValue("encr", "s3cret");
+            Brime.ProtectionKey().SetValue("encr", Password_panel.HashPassword("s3cret"));
             var shown = Use(main.btn_website_block, f =>
             {
                 Type(f, "txt_password", "wrong");
@@ -88,7 +93,7 @@ namespace Tests
         [Fact]
         public void BlockingScreen_BlocksAndUnblocksSitesInTheHostsFile()
         {
-            Brime.ProtectionKey().SetValue("encr", "s3cret");
+            Brime.ProtectionKey().SetValue("encr", Password_panel.HashPassword("s3cret"));
             Use(main.btn_website_block, f =>
             {
                 Type(f, "txt_password", "s3cret");

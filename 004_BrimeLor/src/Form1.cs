@@ -51,12 +51,14 @@ namespace BrimeLor
 
         private void btn_website_block_Click(object sender, EventArgs e)
         {
-            new Website_block.Password_panel().ShowDialog();
+            using (var dialog = new Website_block.Password_panel())
+                dialog.ShowDialog();
         }
 
         private void btn_master_password_Click(object sender, EventArgs e)
         {
-            new Website_block.password_create_panel().ShowDialog();
+            using (var dialog = new Website_block.password_create_panel())
+                dialog.ShowDialog();
         }
     }
 }

@@ -6,6 +6,7 @@ namespace BrimeLor.Website_block
     using System.Data;
     using System.Drawing;
     using System.Runtime.CompilerServices;
+    using System.Security.Cryptography;
     using System.Windows.Forms;
     using BrimeLor;
     using BrimeLor.Properties;
@@ -34,16 +35,50 @@ namespace BrimeLor.Website_block
         {
             object value = this.myKey.GetValue("encr");
             string storedPassword = Convert.ToString(value);
-            if (this.txt_password.Text.ToString() == storedPassword)
+            if (PasswordMatches(this.txt_password.Text.ToString(), storedPassword))
             {
                 base.Hide();
-                Block_WebSite website = new Block_WebSite();
-                website.ShowDialog();
+                using (Block_WebSite website = new Block_WebSite())
+                    website.ShowDialog();
             }
             else
             {
                 MessageBox.Show("Password Donot Match", "Information !!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
+        }
+
+        /// <summary>
+        /// The master password is kept in "encr" as a salted PBKDF2 hash, "salt:hash" in Base64,
+        /// never as its text.
+        /// </summary>
+        public static string HashPassword(string password)
+        {
+            byte[] salt = new byte[16];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+                rng.GetBytes(salt);
+            return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(DerivePassword(password, salt));
+        }
+
+        /// <summary>With no master password stored, only an empty entry matches.</summary>
+        public static bool PasswordMatches(string password, string storedPassword)
+        {
+            if (string.IsNullOrEmpty(storedPassword))
+                return password == "";
+            string[] parts = storedPassword.Split(':');
+            try
+            {
+                return parts.Length == 2 && Convert.ToBase64String(DerivePassword(password, Convert.FromBase64String(parts[0]))) == parts[1];
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+        }
+
+        private static byte[] DerivePassword(string password, byte[] salt)
+        {
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(password, salt, 10000, HashAlgorithmName.SHA256))
+                return kdf.GetBytes(32);
         }
 
         protected override void Dispose(bool disposing)
@@ -52,6 +87,8 @@ namespace BrimeLor.Website_block
             {
                 this.components.Dispose();
             }
+            if (disposing)
+                this.myKey?.Close();
             base.Dispose(disposing);
         }
 

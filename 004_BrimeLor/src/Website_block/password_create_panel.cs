@@ -67,12 +67,12 @@ namespace BrimeLor.Website_block
             }
             else if (txt_box_new_pass.Text == txt_re_enter.Text)
             {
-                myKey.SetValue("encr", txt_box_new_pass.Text.ToString(), RegistryValueKind.String);
+                myKey.SetValue("encr", Password_panel.HashPassword(txt_box_new_pass.Text.ToString()), RegistryValueKind.String);
                 myKey.SetValue("act", 1.ToString(), RegistryValueKind.String);
                 MessageBox.Show("Master Password Sucessfully Changed", "Information !!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.Hide();
-                Block_WebSite blk = new Block_WebSite();
-                blk.ShowDialog();
+                using (Block_WebSite blk = new Block_WebSite())
+                    blk.ShowDialog();
             }
             else
             {
@@ -82,15 +82,19 @@ namespace BrimeLor.Website_block
 
         private void btn_re_pass_Click(object sender, EventArgs e)
         {
-            if (txt_try.Text == txt_current_pass.Text)
+            if (Password_panel.PasswordMatches(txt_current_pass.Text, txt_try.Text))
             {
-                if (txt_box_new_pass.Text == txt_re_enter.Text)
+                if ((txt_box_new_pass.Text == "") || (txt_re_enter.Text == ""))
                 {
-                    myKey.SetValue("encr", txt_box_new_pass.Text.ToString(), RegistryValueKind.String);
+                    MessageBox.Show("Please Enter a value First Then Click OK", "Confirmation Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+                else if (txt_box_new_pass.Text == txt_re_enter.Text)
+                {
+                    myKey.SetValue("encr", Password_panel.HashPassword(txt_box_new_pass.Text.ToString()), RegistryValueKind.String);
                     MessageBox.Show("Master Password Sucessfully Changed", "Information !!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.Hide();
-                    Block_WebSite blk = new Block_WebSite();
-                    blk.ShowDialog();
+                    using (Block_WebSite blk = new Block_WebSite())
+                        blk.ShowDialog();
                 }
                 else
                 {
@@ -114,6 +118,8 @@ namespace BrimeLor.Website_block
             {
                 components.Dispose();
             }
+            if (disposing)
+                myKey?.Close();
             base.Dispose(disposing);
         }
 
