@@ -42,7 +42,7 @@ namespace Tests
             Directory.Delete(Path.Combine(Brime.LocalAppData, "Mozilla"), true);
         }
 
-        /// <summary>A control of the page on top (LoadUC1 adds a second page behind it).</summary>
+        /// <summary>A control of the page.</summary>
         T Find<T>(string name) where T : Control => (T)main.pnl_clean_dashboard.Controls[0].Controls.Find(name, true).Single();
 
         UC_ISecurity_BrowserFilesList Next()
@@ -55,6 +55,7 @@ namespace Tests
         public void Page_ListsTheFirefoxFilesAndCleanDeletesThem()
         {
             main.btn_internet.PerformClick();
+            Assert.Single(main.pnl_clean_dashboard.Controls);
             Assert.Equal("Mozilla Firefox v:120.0", Find<Label>("lbl_FFOX").Text);
             Assert.NotNull(Find<PictureBox>("picICO_FFOX").Image);
             Brime.Click(Find<PictureBox>("picS_FFOX"));
@@ -84,6 +85,30 @@ namespace Tests
             files.btn_clean.PerformClick();
             Assert.Equal("", files.lbl_status.Text);
             Assert.Equal(3, Directory.GetFiles(profile).Length);
+        }
+
+        [Fact]
+        public void Chrome_ListsAndCleansItsOwnProfileFiles()
+        {
+            using (var key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Clients\StartMenuInternet\Google Chrome"))
+                key.SetValue("", "Google Chrome");
+            var chrome = Directory.CreateDirectory(Path.Combine(Brime.LocalAppData, "Google", "Chrome", "User Data", "Default")).FullName;
+            foreach (var name in new[] { "History", "Cookies", "Bookmarks" })
+                File.WriteAllText(Path.Combine(chrome, name), "x");
+            var appCache = Brime.Files(Path.Combine(chrome, "Application Cache", "Cache"), 2);
+            try
+            {
+                var internet = new clsInetnerSecurity();
+                internet.SetBrwStatus("CHRM", true);
+                foreach (var option in new[] { "HISTORY", "COOKIES", "CACHE" })
+                    internet.SetBrwOptionStatus("CHRM", option, true);
+                internet.GetBrowserFiles();
+                Assert.Equal(4, internet.dtBrwFileList.Rows.Count);
+                internet.CleanChrome();
+                Assert.Equal(new[] { "Bookmarks" }, Directory.GetFiles(chrome).Select(Path.GetFileName));
+                Assert.Empty(Directory.GetFiles(appCache));
+            }
+            finally { Directory.Delete(Path.Combine(Brime.LocalAppData, "Google"), true); }
         }
 
         [Fact]

@@ -3327,9 +3327,8 @@ private Label lbl_system_opti = new Label();
             else
             {
                 // The value is added to the current Value, not assigned. For example, 90 + 20 =
-                // 110 exceeds Maximum 100, so the setter throws, the catch swallows it, and the
-                // bar stays at 90.
-                try { ProgressBar.Value = ProgressBar.Value + (int)perc; }
+                // 110 exceeds Maximum 100, so the bar stops at 100.
+                try { ProgressBar.Value = Math.Min(ProgressBar.Maximum, ProgressBar.Value + (int)perc); }
                 catch (Exception ex)
                 { }
             }

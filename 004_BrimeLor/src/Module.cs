@@ -102,7 +102,6 @@ namespace BrimeLor
                 {
                     var pnlSub = (Panel)cntrl;
                     cntrl.Controls.Clear();
-                    cntrl.Controls.Add(new BrimeLor.internet_optimize.UC_ISecurityMain());
                     switch (UCName1)
                     {
                         case "screen1":
@@ -185,8 +184,8 @@ namespace BrimeLor
 
         /// <summary>
         /// Adds to the current value rather than setting it; perc is truncated, so 2.9 adds 2. A
-        /// result above Maximum throws inside the try and is dropped, so with value 95, Maximum 100
-        /// and perc 7 the bar stays at 95.
+        /// result above Maximum stops at Maximum, so with value 95, Maximum 100 and perc 7 the bar
+        /// is full.
         /// </summary>
         public static void SetProgress_ThreadSafe(ProgressBar ProgressBar, double perc)
         {
@@ -198,7 +197,7 @@ namespace BrimeLor
             }
             try
             {
-                ProgressBar.Value = ProgressBar.Value + (int)perc;
+                ProgressBar.Value = Math.Min(ProgressBar.Maximum, ProgressBar.Value + (int)perc);
             }
             catch (Exception ex)
             { }

@@ -547,10 +547,9 @@ namespace BrimeLor
                 try
                 {
                     // The increment is truncated to int and added to the current value. For
-                    // example, Value 95, Maximum 100 and perc 7.9 give 95 + 7 = 102. That is
-                    // outside the range, so the setter throws, the exception is swallowed, and the
-                    // bar stays at 95.
-                    ProgressBar.Value = ProgressBar.Value + (int)perc;
+                    // example, Value 95, Maximum 100 and perc 7.9 give 95 + 7 = 102, which stops
+                    // at 100.
+                    ProgressBar.Value = Math.Min(ProgressBar.Maximum, ProgressBar.Value + (int)perc);
 
 
                 }

@@ -1467,8 +1467,8 @@ namespace BrimeLor.CleanUP
 
         /// <summary>
         /// Adds perc to the current value rather than setting it, and drops the fraction, so 2.9
-        /// adds 2. A sum outside Minimum..Maximum makes Value throw ArgumentOutOfRangeException.
-        /// That is swallowed, and the bar stays unchanged.
+        /// adds 2. A sum above Maximum stops at Maximum; one below Minimum makes Value throw
+        /// ArgumentOutOfRangeException, which is swallowed, and the bar stays unchanged.
         /// </summary>
         public static void SetProgress_ThreadSafe(ProgressBar ProgressBar, double perc)
         {
@@ -1482,7 +1482,7 @@ namespace BrimeLor.CleanUP
             {
                 try
                 {
-                    ProgressBar.Value = ProgressBar.Value + (int)(perc);
+                    ProgressBar.Value = Math.Min(ProgressBar.Maximum, ProgressBar.Value + (int)(perc));
                 }
                 catch (Exception)
                 {

@@ -948,7 +948,7 @@ namespace BrimeLor.CleanUP
 
             try
             {
-                ProgressBar.Value = ProgressBar.Value + (int)perc;
+                ProgressBar.Value = Math.Min(ProgressBar.Maximum, ProgressBar.Value + (int)perc);
             }
             catch (Exception)
             {

@@ -439,21 +439,18 @@ namespace BrimeLor.internet_optimize
                 }
                 #endregion
                 #region Chrome
-                // Chrome rows reuse the IE history, favorites, temp, stored-data, log and cookie
-                // locations. Only the cache step reads a Chrome folder.
+                // Chrome rows reuse the IE temp and stored-data locations. History, bookmarks,
+                // cookies and cache are read from Chrome's own profile folder.
                 if (dr1["BrwId"].ToString() == clsEnum.enumBrowsers.CHRM.ToString())
                 {
                     if ((bool)dr1["DeleteHistory"] == true)
                     {
-                        dtBrwFiles = GetPhysicalFiles(IEHistory,  clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.HISTORY.ToString());
+                        dtBrwFiles = GetFilesForNonIEBrowsers(GooglePathLocalAppDataPath,  clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.HISTORY.ToString(), "History");
                         AddValue(dtBrwFiles, ref dtBrwFileList);
                     }
                     if ((bool)dr1["DeleteBookmarks"] == true)
                     {
-                        // Cleared for the same reason as in the IE block: GetBrwFiles appends to
-                        // whatever rows dtBrwFiles still holds from the previous step.
-                        dtBrwFiles.Clear();
-                        GetBrwFiles(IEBookmarks, clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.BMK.ToString(), "Favorites", ref dtBrwFiles);
+                        dtBrwFiles = GetFilesForNonIEBrowsers(GooglePathLocalAppDataPath, clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.BMK.ToString(), "Bookmarks");
                         AddValue(dtBrwFiles, ref dtBrwFileList);
                     }
                     if ((bool)dr1["DeleteTempFiles"] == true)
@@ -497,17 +494,16 @@ namespace BrimeLor.internet_optimize
 
                     if ((bool)dr1["DeleteLog"] == true)
                     {
-                        dtBrwFiles = GetPhysicalFiles(IELog,  clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.LOG.ToString());
-                        AddValue(dtBrwFiles, ref dtBrwFileList);
+                        // none: Internet Explorer's log folder is not Chrome's
                     }
                     if ((bool)dr1["DeleteCookies"] == true)
                     {
-                        dtBrwFiles = GetPhysicalFiles(IECookies,  clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.COOKIES.ToString());
+                        dtBrwFiles = GetFilesForNonIEBrowsers(GooglePathLocalAppDataPath,  clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.COOKIES.ToString(), "Cookies");
                         AddValue(dtBrwFiles, ref dtBrwFileList);
                     }
                     if ((bool)dr1["DeleteCache"] == true)
                     {
-                        dtBrwFiles = GetPhysicalFiles(GooglePath_cache, clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.CACHE.ToString());
+                        dtBrwFiles = GetPhysicalFiles(GooglePathLocalAppDataPath_cache, clsEnum.enumBrowsers.CHRM.ToString(), dr1["BrowserName"].ToString(), clsEnum.enumBrwFolders.CACHE.ToString());
                         AddValue(dtBrwFiles, ref dtBrwFileList);
                     }
                 }
@@ -1282,7 +1278,7 @@ namespace BrimeLor.internet_optimize
             var errors = new List<string>();
 
             // If killing fails, nothing is deleted and the status holds a single "in use" message.
-            try { KillProcess("iexplorer"); }
+            try { KillProcess("iexplore"); }
             catch
             {
                errors.Add("Internet Explorer in use");
@@ -1369,7 +1365,7 @@ namespace BrimeLor.internet_optimize
             var errors = new List<string>();
 
             // If killing fails, nothing is deleted and the status holds a single "in use" message.
-            try { KillProcess("Googal Chrome"); }
+            try { KillProcess("chrome"); }
             catch
             {
                 errors.Add("Chrome in use");
@@ -1411,7 +1407,7 @@ namespace BrimeLor.internet_optimize
 
             string message = string.Empty;
 
-            try { KillProcess("Google Chrome"); }
+            try { KillProcess("chrome"); }
             catch (Exception Err) { Errors.Add(Err.Message); return Errors; }
 
             // Flags come from dtBrowsers, so this does not depend on the collected file list.
@@ -1431,50 +1427,47 @@ namespace BrimeLor.internet_optimize
                 if ((bool)row["DeleteHistory"])
                 {
                     deletehistory1();
-      
+                }
 
-                    // These checks sit inside the DeleteHistory branch. Bookmarks, stored data,
-                    // sessions and log are acted on only when history is selected as well.
-                    if ((bool)row["DeleteBookmarks"])
+                if ((bool)row["DeleteBookmarks"])
+                {
+                    deletebookmark();
+                }
+
+                if ((bool)row["DeleteStoredData"])
+                {
+
+                    // ChromePath must end with a separator, since file names are appended
+                    // directly.
+                    message = RemoveSpywareFile(ChromePath + "Web Data");
+                    if (message.Length > 0)
                     {
-                        deletebookmark();
+                        Errors.Add(message);
+                        message = string.Empty;
                     }
 
-                    if ((bool)row["DeleteStoredData"])
+                    message = RemoveSpywareFile(ChromePath + "Login Data");
+                    if (message.Length > 0)
                     {
-
-                        // ChromePath must end with a separator, since file names are appended
-                        // directly.
-                        message = RemoveSpywareFile(ChromePath + "formhistory.sqlite");
-                        if (message.Length > 0)
-                        {
-                            Errors.Add(message);
-                            message = string.Empty;
-                        }
-
-                        message = RemoveSpywareFile(ChromePath + "signons.sqlite");
-                        if (message.Length > 0)
-                        {
-                            Errors.Add(message);
-                            message = string.Empty;
-                        }
-
-                        message = RemoveSpywareFile(ChromePath + "key3.db");
-                        if (message.Length > 0)
-                        {
-                            Errors.Add(message);
-                            message = string.Empty;
-                        }
+                        Errors.Add(message);
+                        message = string.Empty;
                     }
 
-                    if ((bool)row["DeleteSessions"])
+                    message = RemoveSpywareFile(ChromePath + "key3.db");
+                    if (message.Length > 0)
                     {
-                        deletesession();
+                        Errors.Add(message);
+                        message = string.Empty;
                     }
+                }
 
-                    if ((bool)row["DeleteLog"])
-                    {
-                    }
+                if ((bool)row["DeleteSessions"])
+                {
+                    deletesession();
+                }
+
+                if ((bool)row["DeleteLog"])
+                {
                 }
             }
 
