@@ -89,13 +89,14 @@ namespace Tests
                 Module.SetLabelValue_ThreadSafe(label, "scanned");
                 Module.SetProgressMax_ThreadSafe(bar, 10);
                 Module.SetProgress_ThreadSafe(bar, 2.9);
-                Module.SetProgress_ThreadSafe(bar, 20);   // past Maximum: dropped
             });
             worker.Start();
             UI.Pump(() => !worker.IsAlive);
             Assert.Equal("scanned", label.Text);
             Assert.Equal(10, bar.Maximum);
             Assert.Equal(2, bar.Value);
+            Module.SetProgress_ThreadSafe(bar, 20);   // past Maximum: the bar is full
+            Assert.Equal(10, bar.Value);
         }
     }
 }

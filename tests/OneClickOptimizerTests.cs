@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BrimeLor;
 using BrimeLor.CleanUP;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Tests
@@ -56,6 +57,21 @@ namespace Tests
             Assert.True(UI.Pump(() => F<Label>("lb_count_temp_expl").Text == "Cleaned", 30000));
             Assert.Empty(Directory.GetFiles(prefetch));
             Assert.Empty(Directory.GetFiles(thumbnails));
+        }
+
+        [Fact]
+        public void ExplorerClean_OnXP_LeavesTheRestOfTheWindowsDataFolder()
+        {
+            using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
+                key.SetValue("ProductName", "Microsoft Windows XP Professional");
+            Module.GetMachineInfo();
+            var userData = Path.Combine(Brime.LocalAppData, "Microsoft", "Windows", "UsrClass.dat");
+            File.WriteAllText(userData, "x");
+            Open();
+            Brime.Click(F<Button>("btn_fix_explorer"));
+            Assert.True(UI.Pump(() => F<Label>("lb_count_temp_expl").Text == "Cleaned", 30000));
+            Assert.Empty(Directory.GetFiles(thumbnails));
+            Assert.True(File.Exists(userData));
         }
 
         [Fact]

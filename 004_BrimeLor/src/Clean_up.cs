@@ -47,7 +47,7 @@ namespace BrimeLor
         public string prefetch = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + @"\Prefetch";
         public string temp = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + @"\Temp";
         public string log = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + @"\Logs";
-        public string Logsystem_Path = System.Environment.ExpandEnvironmentVariables("\\%SystemRoot%\\System32\\winevt\\Logs\\System.evtx");
+        public string Logsystem_Path = System.Environment.ExpandEnvironmentVariables("%SystemRoot%\\System32\\winevt\\Logs\\System.evtx");
         /// <summary>
         /// This is a registry subkey path, not a folder path.
         /// </summary>
@@ -1090,6 +1090,7 @@ private Label lbl_system_opti = new Label();
            // panel is disabled.
            Process.Start(@"C:\Windows\BrimeLor\boot up optimize.bat");
            label2.Visible = true;
+           progressBar2.Value = 0;
            timer1.Start();
            flag = true;
            progressBar2.Visible = true;
@@ -1108,6 +1109,7 @@ private Label lbl_system_opti = new Label();
             // Like the boot script, this runs detached. timer2 drives the bar independently of
             // when the script ends.
             Process.Start(@"C:\Windows\BrimeLor\shutdown_boot.bat");
+            progressBar2.Value = 0;
             timer2.Start();
             flag = true;
             progressBar2.Visible = true;
@@ -1428,11 +1430,9 @@ private Label lbl_system_opti = new Label();
             String _prefetch = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + @"\Prefetch";
             String _windowsTemp = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + @"\Temp";
             String _thumbls = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Explorer";
-            String _thumbls_xp = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\";
+            String _thumbls_xp = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Microsoft\Windows\Explorer";
             String _logs = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + @"\Logs";
 
-            // A missing folder here throws out of the method, and the folders after it are
-            // skipped.
             EmptyFolderContents1(_temp);
             EmptyFolderContents1(_prefetch);
             EmptyFolderContents1(_windowsTemp);
@@ -1458,32 +1458,38 @@ private Label lbl_system_opti = new Label();
 
         /// <summary>
         /// Subfolders are removed first, then the loose files. Each item has its own try, so one
-        /// locked file doesn't stop the rest. GetDirectories and GetFiles sit outside the tries, so
-        /// a missing folder throws to the caller.
+        /// locked file doesn't stop the rest. A folder that is missing or cannot be listed is
+        /// passed over.
         /// </summary>
         public static void EmptyFolderContents1(string folderName)
         {
-            foreach (string directory in Directory.GetDirectories(folderName))
+            // A folder that cannot be listed (no rights, or not there) is left as it is.
+            try
             {
-                try
+                foreach (string directory in Directory.GetDirectories(folderName))
                 {
+                    try
+                    {
 
-                    Directory.Delete(directory, true); //deleting all folder and files
+                        Directory.Delete(directory, true); //deleting all folder and files
+                    }
+                    catch (Exception ex)
+                    { }
                 }
-                catch (Exception ex)
-                { }
-            }
 
-            foreach (string file in Directory.GetFiles(folderName))
-            {
-                try
+                foreach (string file in Directory.GetFiles(folderName))
                 {
-                    System.IO.File.Delete(file); //deleting all files
+                    try
+                    {
+                        System.IO.File.Delete(file); //deleting all files
+                    }
+                    catch (Exception ex)
+                    { }
                 }
-                catch (Exception ex)
-                { }
-            }
 
+            }
+            catch (UnauthorizedAccessException) { }
+            catch (DirectoryNotFoundException) { }
         }
 
         /// <summary>
@@ -2292,10 +2298,10 @@ private Label lbl_system_opti = new Label();
                     // while the scan is in progress.
                     SetLabelValue_ThreadSafe(lbl_count_temp, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(50);
-                    RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
                     // The running count is saved on every file. The last write equals the final
                     // count that bck_mru_RunWorkerCompleted adds up.
-                    objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                        objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -2327,8 +2333,8 @@ private Label lbl_system_opti = new Label();
                         SetLabelValue_ThreadSafe(lbl_count_temp, "(" + i.ToString() + " Item Found)");
                         System.Threading.Thread.Sleep(50);
 
-                        RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                        objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
+                        using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                            objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
                     }
                     Application.DoEvents();
                     if (i < 1)
@@ -2355,8 +2361,8 @@ private Label lbl_system_opti = new Label();
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_temp, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(50);
-                    RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                        objRsk.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
                 }
                 Application.DoEvents();
                 if (i < 1)
@@ -2692,9 +2698,8 @@ private Label lbl_system_opti = new Label();
             if (i < 1)
             {
                 SetLabelValue_ThreadSafe(lbl_count_recent_mem_opti, "(" + i.ToString() + " Item Found)");
-                // This writes ForeColor directly from DoWork. Green marks a row with nothing
-                // found.
-                lbl_count_recent_mem_opti.ForeColor = Color.Green;
+                // ForeColor is set on the UI thread. Green marks a row with nothing found.
+                Invoke((MethodInvoker)(() => lbl_count_recent_mem_opti.ForeColor = Color.Green));
             }
         }
 
@@ -2727,7 +2732,7 @@ private Label lbl_system_opti = new Label();
             if (i < 1)
             {
                 SetLabelValue_ThreadSafe(lbl_count_temp_mem_opti, "(" + i.ToString() + " Item Found)");
-                lbl_count_temp_mem_opti.ForeColor = Color.Green;
+                Invoke((MethodInvoker)(() => lbl_count_temp_mem_opti.ForeColor = Color.Green));
             }
         }
 
@@ -2759,7 +2764,7 @@ private Label lbl_system_opti = new Label();
             if (i < 1)
             {
                 SetLabelValue_ThreadSafe(lbl_count_prefetch_memory, "(" + i.ToString() + " Item Found)");
-                lbl_count_prefetch_memory.ForeColor = Color.Green;
+                Invoke((MethodInvoker)(() => lbl_count_prefetch_memory.ForeColor = Color.Green));
             }
 
         }
@@ -2799,7 +2804,7 @@ private Label lbl_system_opti = new Label();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumbalin, "(" + i.ToString() + " Item Found)");
-                    lbl_count_thumbalin.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumbalin.ForeColor = Color.Green));
                 }
             }
             else if (Module.MachineOS.Contains("8"))
@@ -2826,7 +2831,7 @@ private Label lbl_system_opti = new Label();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumbalin, "(" + i.ToString() + " Item Found)");
-                    lbl_count_thumbalin.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumbalin.ForeColor = Color.Green));
                 }
 
             }
@@ -2863,7 +2868,7 @@ private Label lbl_system_opti = new Label();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumbalin, "(" + i.ToString() + " Item Found)");
-                    lbl_count_thumbalin.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumbalin.ForeColor = Color.Green));
                 }
             }
         }
@@ -2900,7 +2905,7 @@ private Label lbl_system_opti = new Label();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_log, "(" + i.ToString() + " Item Found)");
-                    lbl_count_log.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_log.ForeColor = Color.Green));
                 }
             }
             else if (Module.MachineOS.Contains("8"))
@@ -2925,7 +2930,7 @@ private Label lbl_system_opti = new Label();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_log, "(" + i.ToString() + " Item Found)");
-                    lbl_count_log.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_log.ForeColor = Color.Green));
                 }
 
             }
@@ -2933,8 +2938,7 @@ private Label lbl_system_opti = new Label();
             {
 
                 Int32 i = 0; ;
-                // The XP branch counts the prefetch folder, not the Logs folder. The count only
-                // sets how many 100 ms steps the loop takes, and the label never shows a number.
+                // The XP branch counts the prefetch folder, not the Logs folder.
                 IEnumerable<string> hupl = Directory.GetFiles(prefetch, "*.*", SearchOption.AllDirectories);
                 Double tot = 100 / (hupl.ToList().Count + 1);
                 Double intpPerc = Math.Round(tot * 2, MidpointRounding.AwayFromZero);
@@ -2946,15 +2950,15 @@ private Label lbl_system_opti = new Label();
 
                     SetLabelValue_ThreadSafe(lbl_path, " Please Wait...");
                     i++;
-                    SetLabelValue_ThreadSafe(lbl_count_log, "( Item Found)");
+                    SetLabelValue_ThreadSafe(lbl_count_log, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(100);
                 }
 
                 Application.DoEvents();
                 if (i < 1)
                 {
-                    SetLabelValue_ThreadSafe(lbl_count_log, "( Item Found)");
-                    lbl_count_log.ForeColor = Color.Green;
+                    SetLabelValue_ThreadSafe(lbl_count_log, "(" + i.ToString() + " Item Found)");
+                    Invoke((MethodInvoker)(() => lbl_count_log.ForeColor = Color.Green));
 
                 }
             }
@@ -2989,7 +2993,7 @@ private Label lbl_system_opti = new Label();
             if (i < 1)
             {
                 SetLabelValue_ThreadSafe(lbl_count_dump, "(No issues found)");
-                lbl_count_dump.ForeColor = Color.Green;
+                Invoke((MethodInvoker)(() => lbl_count_dump.ForeColor = Color.Green));
 
             }
         }
@@ -3024,7 +3028,7 @@ private Label lbl_system_opti = new Label();
             if (i < 1)
             {
                 SetLabelValue_ThreadSafe(lbl_count_clip, "( No issues found)");
-                lbl_count_clip.ForeColor = Color.Green;
+                Invoke((MethodInvoker)(() => lbl_count_clip.ForeColor = Color.Green));
 
             }
 
@@ -3361,8 +3365,8 @@ private Label lbl_system_opti = new Label();
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_cache, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(50);
-                    RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_cache", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                        objRsk.SetValue("er_cnt_cache", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -3413,8 +3417,8 @@ private Label lbl_system_opti = new Label();
 
                 SetLabelValue_ThreadSafe(lb_count_temp_expl, "(" + i.ToString() + " Item Found)");
                 System.Threading.Thread.Sleep(100);
-                RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                objRsk.SetValue("er_cnt_temp_exp", i.ToString(), RegistryValueKind.String);
+                using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                    objRsk.SetValue("er_cnt_temp_exp", i.ToString(), RegistryValueKind.String);
 
 
                 // CancellationPending is checked once per file, so a cancel stops after the
@@ -3430,7 +3434,7 @@ private Label lbl_system_opti = new Label();
             if (i < 1)
             {
                 SetLabelValue_ThreadSafe(lb_count_temp_expl, "(" + i.ToString() + " Item Found)");
-                lb_count_temp_expl.ForeColor = Color.Green;
+                Invoke((MethodInvoker)(() => lb_count_temp_expl.ForeColor = Color.Green));
             }
         }
 
@@ -3468,15 +3472,15 @@ private Label lbl_system_opti = new Label();
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(100);
-                    RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                        objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
-                    lbl_count_thumb.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumb.ForeColor = Color.Green));
                 }
             }
             else if (Module.MachineOS.Contains("8"))
@@ -3496,15 +3500,15 @@ private Label lbl_system_opti = new Label();
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(100);
-                    RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                        objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
-                    lbl_count_thumb.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumb.ForeColor = Color.Green));
                 }
 
             }
@@ -3528,15 +3532,15 @@ private Label lbl_system_opti = new Label();
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     System.Threading.Thread.Sleep(100);
-                    RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                    objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                        objRsk.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
                 if (i < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
-                    lbl_count_thumb.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumb.ForeColor = Color.Green));
                 }
 
             }
@@ -3580,8 +3584,8 @@ private Label lbl_system_opti = new Label();
                 i++;
                 SetLabelValue_ThreadSafe(lbl_count_mru, "(" + i.ToString() + " Item Found)");
                 System.Threading.Thread.Sleep(100);
-                RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-                objRsk.SetValue("er_cnt_mru", i.ToString(), RegistryValueKind.String);
+                using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true))
+                    objRsk.SetValue("er_cnt_mru", i.ToString(), RegistryValueKind.String);
                 
             }
 
@@ -3589,7 +3593,7 @@ private Label lbl_system_opti = new Label();
             if (i < 1)
             {
                 SetLabelValue_ThreadSafe(lbl_count_mru, "(" + i.ToString() + " Item Found)");
-                lbl_count_mru.ForeColor = Color.Green;
+                Invoke((MethodInvoker)(() => lbl_count_mru.ForeColor = Color.Green));
             }
         }
         public void getregistry_name()
@@ -3717,8 +3721,8 @@ private Label lbl_system_opti = new Label();
                     // This needs the Protection\fix subkey, which bck_mru_RunWorkerCompleted
                     // creates. Until then OpenSubKey returns null, the try swallows the exception
                     // and the loop ends early.
-                    RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-                    objRsk.SetValue("fix_int_opti", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true))
+                        objRsk.SetValue("fix_int_opti", i.ToString(), RegistryValueKind.String);
                 }
 
                 Application.DoEvents();
@@ -3783,8 +3787,8 @@ private Label lbl_system_opti = new Label();
                 SetLabelValue_ThreadSafe(lb_count_temp_expl, "(Please Wait)");
                 SetLabelValue_ThreadSafe(lbl_count_thumb, "(Please Wait)");
                 System.Threading.Thread.Sleep(200);
-                RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-                objRsk.SetValue("fix_explorere", i.ToString(), RegistryValueKind.String);
+                using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true))
+                    objRsk.SetValue("fix_explorere", i.ToString(), RegistryValueKind.String);
             }
 
             Application.DoEvents();
@@ -3849,8 +3853,8 @@ private Label lbl_system_opti = new Label();
                 i++;
                 SetLabelValue_ThreadSafe(lbl_count_mru, "( Please Wait)");
                 System.Threading.Thread.Sleep(100);
-                RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-                objRsk.SetValue("fix_mru", i.ToString(), RegistryValueKind.String);
+                using (RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true))
+                    objRsk.SetValue("fix_mru", i.ToString(), RegistryValueKind.String);
             }
 
             Application.DoEvents();
@@ -4007,8 +4011,7 @@ private Label lbl_system_opti = new Label();
         private void timer1_Tick(object sender, EventArgs e)
         {
             // The bar advances 1 per tick up to 99. With the default 100 ms interval, a run from 0
-            // takes about 10 seconds. Value isn't reset before the timer starts, so a run begins
-            // from wherever the last one stopped.
+            // takes about 10 seconds; each run starts from 0.
             if (progressBar2.Value < 99)
             {
                 if (flag)
@@ -4088,10 +4091,8 @@ private Label lbl_system_opti = new Label();
                 {
                     foreach (var allFiles in directory.GetFiles())
                     {
-                        // The &= keeps only the ReadOnly bit and clears every other attribute. A
-                        // file that already had ReadOnly keeps it, so its Delete throws, and the
-                        // catch at the end stops the walk of this whole directory.
-                        allFiles.Attributes &= FileAttributes.ReadOnly;
+                        // The ReadOnly bit is cleared first, or Delete would throw on such a file.
+                        allFiles.Attributes &= ~FileAttributes.ReadOnly;
                          var path = allFiles.Name;
                          String path1 = path.ToLower();
                          

@@ -58,13 +58,14 @@ namespace BrimeLor
             ulong regionSize = 0x80000000L;
             if (ProcessExtensions.Is64BitProcess(process))
             {
-                addressLimit = new UIntPtr(0x40000000L);
-            }
-            else
-            {
                 // Subtracting one from zero wraps to the highest address the host pointer can
                 // hold, so only a failed query or the guards below end the walk.
                 addressLimit = UIntPtr.Subtract(UIntPtr.Zero, 1);
+            }
+            else
+            {
+                // A 32-bit process's user addresses end at 2 GiB.
+                addressLimit = new UIntPtr(0x80000000L);
             }
             for (UIntPtr fromValue = (UIntPtr) 0x00; fromValue.ToUInt64() < addressLimit.ToUInt64(); )
             {
@@ -148,9 +149,9 @@ namespace BrimeLor
         {
             public uint dwOemId;
             public uint dwPageSize;
-            public uint lpMinimumApplicationAddress;
-            public uint lpMaximumApplicationAddress;
-            public uint dwActiveProcessorMask;
+            public UIntPtr lpMinimumApplicationAddress;
+            public UIntPtr lpMaximumApplicationAddress;
+            public UIntPtr dwActiveProcessorMask;
             public uint dwNumberOfProcessors;
             public uint dwProcessorType;
             public uint dwAllocationGranularity;

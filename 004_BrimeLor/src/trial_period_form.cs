@@ -616,13 +616,13 @@ namespace BrimeLor
             if (count < 1)
             {
                 SetLabelValue_ThreadSafe(issu_lbl_temp_int, "(" + count + " Item Found)");
-                this.issu_lbl_temp_int.ForeColor = System.Drawing.Color.Green;
-                this.issu_pic_temp_int.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                Invoke((MethodInvoker)(() => this.issu_lbl_temp_int.ForeColor = System.Drawing.Color.Green));
+                Invoke((MethodInvoker)(() => this.issu_pic_temp_int.Image = BrimeLor.Properties.Resources.metro_right_icon));
             }
             else
             {
                 
-                this.issu_pic_temp_int.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                Invoke((MethodInvoker)(() => this.issu_pic_temp_int.Image = BrimeLor.Properties.Resources.metro_error_icon));
            
             
             }
@@ -678,12 +678,12 @@ namespace BrimeLor
             if (count < 1)
             {
                 SetLabelValue_ThreadSafe(issu_lbl_temp, "(" + count + " Item Found)");
-                this.issu_lbl_temp.ForeColor = System.Drawing.Color.Green;
-                this.issu_pic_temp.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                Invoke((MethodInvoker)(() => this.issu_lbl_temp.ForeColor = System.Drawing.Color.Green));
+                Invoke((MethodInvoker)(() => this.issu_pic_temp.Image = BrimeLor.Properties.Resources.metro_right_icon));
             }
             else
             {
-                this.issu_pic_temp.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                Invoke((MethodInvoker)(() => this.issu_pic_temp.Image = BrimeLor.Properties.Resources.metro_error_icon));
             }
         }
 
@@ -715,12 +715,12 @@ namespace BrimeLor
             if (count < 1)
             {
                 SetLabelValue_ThreadSafe(issu_lbl_prefetch, "(" + count + " Item Found)");
-                this.issu_lbl_prefetch.ForeColor = System.Drawing.Color.Green;
-                this.issu_pic_prefetch.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                Invoke((MethodInvoker)(() => this.issu_lbl_prefetch.ForeColor = System.Drawing.Color.Green));
+                Invoke((MethodInvoker)(() => this.issu_pic_prefetch.Image = BrimeLor.Properties.Resources.metro_right_icon));
             }
             else
             {
-                this.issu_pic_prefetch.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                Invoke((MethodInvoker)(() => this.issu_pic_prefetch.Image = BrimeLor.Properties.Resources.metro_error_icon));
             }
 
         }
@@ -760,12 +760,12 @@ namespace BrimeLor
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(issu_lbl_log, "(" + count + " Item Found)");
-                    this.issu_lbl_log.ForeColor = System.Drawing.Color.Green;
-                    this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                    Invoke((MethodInvoker)(() => this.issu_lbl_log.ForeColor = System.Drawing.Color.Green));
+                    Invoke((MethodInvoker)(() => this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_right_icon));
                 }
                 else
                 {
-                    this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                    Invoke((MethodInvoker)(() => this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_error_icon));
                 }
             }
             else
@@ -789,12 +789,12 @@ namespace BrimeLor
                     if (count < 1)
                     {
                         SetLabelValue_ThreadSafe(issu_lbl_log, "(" + count + " Item Found)");
-                        this.issu_lbl_log.ForeColor = System.Drawing.Color.Green;
-                        this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                        Invoke((MethodInvoker)(() => this.issu_lbl_log.ForeColor = System.Drawing.Color.Green));
+                        Invoke((MethodInvoker)(() => this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_right_icon));
                     }
                     else
                     {
-                        this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                        Invoke((MethodInvoker)(() => this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_error_icon));
                     }
                 }
 
@@ -817,12 +817,12 @@ namespace BrimeLor
                     if (count < 1)
                     {
                         SetLabelValue_ThreadSafe(issu_lbl_log, "(" + count + " Item Found)");
-                        this.issu_lbl_log.ForeColor = System.Drawing.Color.Green;
-                        this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                        Invoke((MethodInvoker)(() => this.issu_lbl_log.ForeColor = System.Drawing.Color.Green));
+                        Invoke((MethodInvoker)(() => this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_right_icon));
                     }
                     else
                     {
-                        this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                        Invoke((MethodInvoker)(() => this.issu_pic_log.Image = BrimeLor.Properties.Resources.metro_error_icon));
                     }
                 }
         }
@@ -862,12 +862,12 @@ namespace BrimeLor
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(issu_lbl_tumb, "(" + count + " Item Found)");
-                    this.issu_lbl_tumb.ForeColor = System.Drawing.Color.Green;
-                    this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                    Invoke((MethodInvoker)(() => this.issu_lbl_tumb.ForeColor = System.Drawing.Color.Green));
+                    Invoke((MethodInvoker)(() => this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_right_icon));
                 }
                 else
                 {
-                    this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                    Invoke((MethodInvoker)(() => this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_error_icon));
                 }
             }
                 else
@@ -889,12 +889,12 @@ namespace BrimeLor
                     if (count < 1)
                     {
                         SetLabelValue_ThreadSafe(issu_lbl_tumb, "(" + count + " Item Found)");
-                        this.issu_lbl_tumb.ForeColor = System.Drawing.Color.Green;
-                        this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                        Invoke((MethodInvoker)(() => this.issu_lbl_tumb.ForeColor = System.Drawing.Color.Green));
+                        Invoke((MethodInvoker)(() => this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_right_icon));
                     }
                     else
                     {
-                        this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                        Invoke((MethodInvoker)(() => this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_error_icon));
                     }
                 }
 
@@ -922,12 +922,12 @@ namespace BrimeLor
                         if (count < 1)
                         {
                             SetLabelValue_ThreadSafe(issu_lbl_tumb, "(" + count + " Item Found)");
-                            this.issu_lbl_tumb.ForeColor = System.Drawing.Color.Green;
-                            this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_right_icon;
+                            Invoke((MethodInvoker)(() => this.issu_lbl_tumb.ForeColor = System.Drawing.Color.Green));
+                            Invoke((MethodInvoker)(() => this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_right_icon));
                         }
                         else
                         {
-                            this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_error_icon;
+                            Invoke((MethodInvoker)(() => this.issu_pic_tuumb.Image = BrimeLor.Properties.Resources.metro_error_icon));
                         }
                     }
         }
@@ -1232,10 +1232,9 @@ namespace BrimeLor
                 // Each shortcut and its resolved target go to the console for tracing. Nothing
                 // appears when the process has no console attached.
                 Console.WriteLine("{0} -> {1}", fileInfo.Name, targetFile);
-                // The comparison is a case-insensitive suffix match on the full target path. For
-                // example, targetExeName "app.exe" matches both "C:\x\App.exe" and
-                // "C:\x\myapp.exe".
-                if (targetFile.EndsWith(targetExeName, StringComparison.InvariantCultureIgnoreCase))
+                // The target's file name must be targetExeName, compared case-insensitively. For
+                // example, "app.exe" matches "C:\x\App.exe" but not "C:\x\myapp.exe".
+                if (string.Equals(Path.GetFileName(targetFile), targetExeName, StringComparison.InvariantCultureIgnoreCase))
                     File.Delete(fileInfo.FullName);
             }
         }

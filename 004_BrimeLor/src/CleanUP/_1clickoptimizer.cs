@@ -527,8 +527,7 @@ namespace BrimeLor.CleanUP
         /// <summary>
         /// Empties TEMP, Prefetch and a thumbnail-cache folder chosen by OS. Module.MachineOS is
         /// matched by substring in the order 7, 8, XP. The first match wins, and with no match
-        /// nothing is deleted. On XP the whole Local\Microsoft\Windows folder is emptied, not only
-        /// its Explorer subfolder.
+        /// nothing is deleted.
         /// </summary>
         public static void CleanTemporaryFolders()
         {
@@ -536,7 +535,7 @@ namespace BrimeLor.CleanUP
             string tempPath = Environment.ExpandEnvironmentVariables("%TEMP%");
             string prefetch = Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + "\\Prefetch";
             string thmbchachepath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Microsoft\\Windows\\Explorer";
-            string thmbchachepathXP = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Microsoft\\Windows\\";
+            string thmbchachepathXP = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\Microsoft\\Windows\\Explorer";
             if (Module.MachineOS.Contains("7"))
             {
                 EmptyFolderContents1(tempPath);
@@ -561,32 +560,38 @@ namespace BrimeLor.CleanUP
         /// <summary>
         /// Deletes every subfolder recursively, then every file directly inside folderName; the
         /// folder itself stays. A failure on one item, such as a locked file or denied access, is
-        /// swallowed and the rest are still deleted. folderName must exist, or GetDirectories
-        /// throws before anything is deleted.
+        /// swallowed and the rest are still deleted. A folder that is missing or cannot be listed
+        /// is passed over.
         /// </summary>
         public static void EmptyFolderContents1(string folderName)
         {
-            foreach (string dir in System.IO.Directory.GetDirectories(folderName))
+            // A folder that cannot be listed (no rights, or not there) is left as it is.
+            try
             {
-                try
+                foreach (string dir in System.IO.Directory.GetDirectories(folderName))
                 {
+                    try
+                    {
 
 
-                    // delete temp directories
-                    System.IO.Directory.Delete(dir, true);
+                        // delete temp directories
+                        System.IO.Directory.Delete(dir, true);
+                    }
+                    catch (Exception) { }
                 }
-                catch (Exception) { }
-            }
-            foreach (string file in System.IO.Directory.GetFiles(folderName))
-            {
-                try
+                foreach (string file in System.IO.Directory.GetFiles(folderName))
                 {
-                    // delete temp files
-                    System.IO.File.Delete(file);
-                }
-                catch (Exception) { }
+                    try
+                    {
+                        // delete temp files
+                        System.IO.File.Delete(file);
+                    }
+                    catch (Exception) { }
 
+                }
             }
+            catch (UnauthorizedAccessException) { }
+            catch (DirectoryNotFoundException) { }
         }
 
         /// <summary>
@@ -1375,8 +1380,8 @@ namespace BrimeLor.CleanUP
                     // When no files are found, nothing is written and the previous scan's value
                     // stays. The key must already exist: OpenSubKey returns null otherwise, and
                     // the catch then ends the count after the first file.
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true))
+                        key.SetValue("er_cnt_int_tempfile", i.ToString(), RegistryValueKind.String);
 
 
                 }
@@ -1549,8 +1554,8 @@ namespace BrimeLor.CleanUP
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_cache, "(" + i.ToString() + " Item Found)");
                     Thread.Sleep(50);
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_cache", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true))
+                        key.SetValue("er_cnt_cache", i.ToString(), RegistryValueKind.String);
 
 
                 }
@@ -1624,8 +1629,8 @@ namespace BrimeLor.CleanUP
                 // seconds.
                 Thread.Sleep(100);
 
-                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
-                key.SetValue("er_cnt_temp_exp", i.ToString(), RegistryValueKind.String);
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true))
+                    key.SetValue("er_cnt_temp_exp", i.ToString(), RegistryValueKind.String);
 
                 // CancellationPending only becomes true after CancelAsync on a worker with
                 // WorkerSupportsCancellation set. When it does, the stage stops with the count at
@@ -1717,8 +1722,8 @@ namespace BrimeLor.CleanUP
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     Thread.Sleep(100);
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true))
+                        key.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
 
                 }
 
@@ -1766,8 +1771,8 @@ namespace BrimeLor.CleanUP
                     i++;
                     SetLabelValue_ThreadSafe(lbl_count_thumb, "(" + i.ToString() + " Item Found)");
                     Thread.Sleep(100);
-                    RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
-                    key.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true))
+                        key.SetValue("er_cnt_thumb", i.ToString(), RegistryValueKind.String);
 
                 }
 
@@ -1888,8 +1893,8 @@ namespace BrimeLor.CleanUP
                 i++;
                 SetLabelValue_ThreadSafe(lbl_count_mru, "(" + i.ToString() + " Item Found)");
                 Thread.Sleep(100);
-                RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true);
-                key.SetValue("er_cnt_mru", i.ToString(), RegistryValueKind.String);
+                using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\VN-PC-Security\\Protection", true))
+                    key.SetValue("er_cnt_mru", i.ToString(), RegistryValueKind.String);
 
             }
 
@@ -2205,6 +2210,9 @@ namespace BrimeLor.CleanUP
 
         private void linkLabel_rescan_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            // The Clean buttons are off while a scan or clean chain runs.
+            if (!btn_fix_explorer.Enabled)
+                return;
             check_up_now();
         }
 

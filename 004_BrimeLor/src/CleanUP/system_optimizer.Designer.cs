@@ -245,7 +245,7 @@ namespace BrimeLor.CleanUP
         public string prefetch = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + "\\Prefetch";
         public string temp = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + "\\Temp";
         public string log = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + "\\Logs";
-        public string Logsystem_Path = System.Environment.ExpandEnvironmentVariables("\\%SystemRoot%\\System32\\winevt\\Logs\\System.evtx");
+        public string Logsystem_Path = System.Environment.ExpandEnvironmentVariables("%SystemRoot%\\System32\\winevt\\Logs\\System.evtx");
         public string ThmbCache_Path = System.Environment.GetFolderPath(
                                             System.Environment.SpecialFolder.LocalApplicationData) +
                         "\\Microsoft\\Windows\\Explorer";

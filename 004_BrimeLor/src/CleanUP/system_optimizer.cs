@@ -254,6 +254,8 @@ namespace BrimeLor.CleanUP
         #region Recent MEM opti Optimizer
         private void bck_recent_mem_opt_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
+            int count = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Recent), "*.*", SearchOption.AllDirectories).Length;
+            SetLabelValue_ThreadSafe(lbl_count_recent_mem_opti, "(" + count.ToString() + " Item Found)");
         }
         /// <summary>
         /// This handler and every other RunWorkerCompleted handler run on the UI thread, because
@@ -309,7 +311,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_temp_mem_opti, "(" + count.ToString() + " Item Found)");
-                    lbl_count_temp_mem_opti.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_temp_mem_opti.ForeColor = Color.Green));
                 }
             }
 
@@ -345,15 +347,15 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_prefetch_memory, "(" + count.ToString() + " Item Found)");
-                    lbl_count_prefetch_memory.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_prefetch_memory.ForeColor = Color.Green));
                 }
             }
 
         }
         private void bck_prefetch_memo_opt_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
             {
-                bck_thumb_mem_opt.RunWorkerAsync();
                 thumbalin_memory_opti();
+                bck_thumb_mem_opt.RunWorkerAsync();
               }
         #endregion
         #region Thumbalin Optimizer
@@ -387,7 +389,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumbalin, "(" + count.ToString() + " Item Found)");
-                    lbl_count_thumbalin.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumbalin.ForeColor = Color.Green));
 
                 }
 
@@ -416,7 +418,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumbalin, "(" + count.ToString() + " Item Found)");
-                    lbl_count_thumbalin.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumbalin.ForeColor = Color.Green));
                 }
 
             }
@@ -453,7 +455,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_thumbalin, "(" + count.ToString() + " Item Found)");
-                    lbl_count_thumbalin.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_thumbalin.ForeColor = Color.Green));
                 }
             }
         }
@@ -492,7 +494,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_log, "(" + count.ToString() + " Item Found)");
-                    lbl_count_log.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_log.ForeColor = Color.Green));
                 }
             }
             else if (Module.MachineOS.Contains("8"))
@@ -519,7 +521,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_log, "(" + count.ToString() + " Item Found)");
-                    lbl_count_log.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_log.ForeColor = Color.Green));
                 }
             }
             else if (Module.MachineOS.Contains("XP"))
@@ -539,7 +541,7 @@ namespace BrimeLor.CleanUP
 
                     SetLabelValue_ThreadSafe(lbl_path, " Please Wait...");
                     count++;
-                    SetLabelValue_ThreadSafe(lbl_count_log, "( Item Found)");
+                    SetLabelValue_ThreadSafe(lbl_count_log, "(" + count.ToString() + " Item Found)");
 
                     Thread.Sleep(100);
                 }
@@ -547,8 +549,8 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                    
-                    SetLabelValue_ThreadSafe(lbl_count_log, "( Item Found)");
-                    lbl_count_log.ForeColor = Color.Green;
+                    SetLabelValue_ThreadSafe(lbl_count_log, "(" + count.ToString() + " Item Found)");
+                    Invoke((MethodInvoker)(() => lbl_count_log.ForeColor = Color.Green));
                 }
             }
 
@@ -586,7 +588,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_dump, "(No issues found)");
-                    lbl_count_dump.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_dump.ForeColor = Color.Green));
                 }
 
         }
@@ -621,7 +623,7 @@ namespace BrimeLor.CleanUP
                 if (count < 1)
                 {
                     SetLabelValue_ThreadSafe(lbl_count_clip, "( No issues found)");
-                    lbl_count_clip.ForeColor = Color.Green;
+                    Invoke((MethodInvoker)(() => lbl_count_clip.ForeColor = Color.Green));
                 }
             }
         }
@@ -1120,33 +1122,39 @@ namespace BrimeLor.CleanUP
         }
         /// <summary>
         /// This empties the top level of folderName: first subfolders, deleted recursively, then
-        /// files. Failures on single items are ignored. A missing or unreadable folderName throws
-        /// from GetDirectories, and the exception reaches the caller.
+        /// files. Failures on single items are ignored, and a missing or unreadable folderName is
+        /// passed over.
         /// </summary>
         public static void EmptyFolderContents1(string folderName)
         {
-            foreach (string directory in Directory.GetDirectories(folderName))
+            // A folder that cannot be listed (no rights, or not there) is left as it is.
+            try
             {
-                try
+                foreach (string directory in Directory.GetDirectories(folderName))
                 {
-                    Directory.Delete(directory, true);
+                    try
+                    {
+                        Directory.Delete(directory, true);
+                    }
+                    catch (Exception)
+                    {
+                        // can't delete
+                    }
                 }
-                catch (Exception)
+                foreach (string file_name in Directory.GetFiles(folderName))
                 {
-                    // can't delete
+                    try
+                    {
+                        File.Delete(file_name);
+                    }
+                    catch (Exception)
+                    {
+                        // can't delete
+                    }
                 }
             }
-            foreach (string file_name in Directory.GetFiles(folderName))
-            {
-                try
-                {
-                    File.Delete(file_name);
-                }
-                catch (Exception)
-                {
-                    // can't delete
-                }
-            }
+            catch (UnauthorizedAccessException) { }
+            catch (DirectoryNotFoundException) { }
         }
         #region module
         public class ScanDirectory
@@ -1269,8 +1277,9 @@ namespace BrimeLor.CleanUP
 
             pic_box_main_progrees_icon.Image = global::BrimeLor.Properties.Resources._156;
 
-            // The first worker has an empty DoWork; its completed handler starts the real chain on
-            // the UI thread.
+            // The first worker counts the recent documents; its completed handler goes on with
+            // the chain on the UI thread.
+            recent_ducument();
             bck_recent_mem_opt.RunWorkerAsync();
         }
 

@@ -24,9 +24,9 @@ namespace BrimeLor.CommonClasses
                 // Posted rather than sent, so this returns without waiting for the taskbar to
                 // handle it.
                 PostMessage(hWnd, WM_USER + 436, (IntPtr)0, (IntPtr)0);
-                // Polls once a second until no Shell_TrayWnd window is found, and blocks forever
-                // if the taskbar never closes.
-                while (true)
+                // Polls once a second until no Shell_TrayWnd window is found, for 30 seconds at
+                // most if the taskbar never closes.
+                for (int wait = 0; wait < 30; wait++)
                 {
                     hWnd = FindWindow("Shell_TrayWnd", null);
                     if (hWnd.ToInt32() == 0)

@@ -18,6 +18,7 @@ namespace BrimeLor.CommonClasses
             RegistryKey theRegistryKey = Registry.LocalMachine.OpenSubKey(FontCache_Path, RegistryKeyPermissionCheck.ReadSubTree, System.Security.AccessControl.RegistryRights.ExecuteKey);
             // A missing FontCacheFile value yields an empty path.
             string sFontCachePath = theRegistryKey.GetValue("FontCacheFile", "").ToString();
+            theRegistryKey.Close();
             sListFontCachePaths.Add(sFontCachePath);
             return sListFontCachePaths;
         }
@@ -29,6 +30,9 @@ namespace BrimeLor.CommonClasses
 
             foreach (string sFontCachePath in sListFontCachePaths)
             {
+                // An empty path (no FontCacheFile value) has no files.
+                if (sFontCachePath == "")
+                    continue;
                 // Searches all subfolders too, and each entry is a full path.
                 IEnumerable<string> sFileNames = Directory.GetFiles(sFontCachePath, "*.*", SearchOption.AllDirectories);
                 DirectoryInfo dirDirectory = new DirectoryInfo(sFontCachePath);

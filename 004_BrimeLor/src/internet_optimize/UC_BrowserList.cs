@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using BrimeLor.CommonClasses;
 
@@ -425,6 +426,9 @@ namespace BrimeLor.internet_optimize
         /// </summary>
         private void button1_Click_1(object sender, EventArgs e)
         {
+            // What is taken out is disposed, so its window handles go with it.
+            foreach (Control control in panel1.Controls.Cast<Control>().ToList())
+                control.Dispose();
             panel1.Controls.Clear();
             
             panel1.Controls.Add(new UC_ISecurity_BrowserFilesList(objInternet));
