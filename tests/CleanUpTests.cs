@@ -70,6 +70,21 @@ namespace Tests
         }
 
         [Fact]
+        public void ExplorerClean_OnXP_LeavesTheRestOfTheWindowsDataFolder()
+        {
+            using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
+                key.SetValue("ProductName", "Microsoft Windows XP Professional");
+            Module.GetMachineInfo();
+            var userData = Path.Combine(Brime.LocalAppData, "Microsoft", "Windows", "UsrClass.dat");
+            File.WriteAllText(userData, "x");
+            CheckUpNow();
+            Brime.Click(F<Button>("btn_fix_explorer"));
+            Assert.True(UI.Pump(() => F<Label>("lbl_path").Text == "successfully Item Cleaned", 30000));
+            Assert.Empty(Directory.GetFiles(thumbnails));
+            Assert.True(File.Exists(userData));
+        }
+
+        [Fact]
         public void TrialEnded_EachCleanShowsTheTrialWindowAndDeletesNothing()
         {
             CheckUpNow();

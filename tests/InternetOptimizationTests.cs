@@ -104,7 +104,12 @@ namespace Tests
                     internet.SetBrwOptionStatus("CHRM", option, true);
                 internet.GetBrowserFiles();
                 Assert.Equal(4, internet.dtBrwFileList.Rows.Count);
+                var chromeExe = Path.Combine(UI.TempDir(), "chrome");   // the browser, still open
+                File.Copy("/bin/sleep", chromeExe);
+                Brime.Run("chmod", "+x " + chromeExe);
+                var browser = System.Diagnostics.Process.Start(chromeExe, "60");
                 internet.CleanChrome();
+                Assert.True(browser.WaitForExit(10000));
                 Assert.Equal(new[] { "Bookmarks" }, Directory.GetFiles(chrome).Select(Path.GetFileName));
                 Assert.Empty(Directory.GetFiles(appCache));
             }

@@ -568,7 +568,7 @@ namespace BrimeLor.internet_optimize
                     {
                         dtBrwFiles = GetPhysicalFiles(GooglePath + "Cache",  clsEnum.enumBrowsers.FFOX.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.CACHE.ToString());
                         AddValue(dtBrwFiles, ref dtBrwFileList);
-                        dtBrwFiles = GetPhysicalFiles(GooglePath + "minidumps",  clsEnum.enumBrowsers.FFOX.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.COOKIES.ToString());
+                        dtBrwFiles = GetPhysicalFiles(GooglePath + "minidumps",  clsEnum.enumBrowsers.FFOX.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.CACHE.ToString());
                         AddValue(dtBrwFiles, ref dtBrwFileList);
                     }
 
@@ -643,7 +643,7 @@ namespace BrimeLor.internet_optimize
                     {
                         dtBrwFiles = GetPhysicalFiles(d1Path + "Cache",  clsEnum.enumBrowsers.FFOX.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.CACHE.ToString());
                         AddValue(dtBrwFiles, ref dtBrwFileList);
-                        dtBrwFiles = GetPhysicalFiles(folPath + "minidumps",  clsEnum.enumBrowsers.FFOX.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.COOKIES.ToString());
+                        dtBrwFiles = GetPhysicalFiles(folPath + "minidumps",  clsEnum.enumBrowsers.FFOX.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.CACHE.ToString());
                         AddValue(dtBrwFiles, ref dtBrwFileList);
                     }
 
@@ -705,7 +705,7 @@ namespace BrimeLor.internet_optimize
                     {
                         dtBrwFiles = GetPhysicalFiles(d1Path + "Cache",  clsEnum.enumBrowsers.NETSCP.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.CACHE.ToString());
                         AddValue(dtBrwFiles, ref dtBrwFileList);
-                        dtBrwFiles = GetPhysicalFiles(folPath + "minidumps",  clsEnum.enumBrowsers.NETSCP.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.COOKIES.ToString());
+                        dtBrwFiles = GetPhysicalFiles(folPath + "minidumps",  clsEnum.enumBrowsers.NETSCP.ToString(), dr1["BrowserName"].ToString(),  clsEnum.enumBrwFolders.CACHE.ToString());
                         AddValue(dtBrwFiles, ref dtBrwFileList);
                     }
                 }
