@@ -27,15 +27,13 @@ namespace Tests
                 Environment.SetEnvironmentVariable("PATH", Path.Combine(UI.Root, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
                 linked = true;
             }
-            using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
-                key.SetValue("ProductName", productName);
+            MachineIs(productName);
             WindowsDir = UI.TempDir();
             foreach (var folder in new[] { "Temp", "Prefetch", "Logs" })
                 Directory.CreateDirectory(Path.Combine(WindowsDir, folder));
             Environment.SetEnvironmentVariable("SYSTEMROOT", WindowsDir);
             Environment.SetEnvironmentVariable("TEMP", Directory.CreateDirectory(Path.Combine(WindowsDir, "UserTemp")).FullName);
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\VN-PC-Security", false);
-            Module.GetMachineInfo();
             Module.registryentry();
             Module.objFrm1 = new Form1();
             Module.objFrm1.Show();
@@ -43,6 +41,14 @@ namespace Tests
         }
 
         static bool linked;
+
+        /// <summary>Sets the Windows product name that the program reads at its start, and reads it.</summary>
+        public static void MachineIs(string productName)
+        {
+            using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
+                key.SetValue("ProductName", productName);
+            Module.GetMachineInfo();
+        }
 
         public static void Run(string file, string args)
         {

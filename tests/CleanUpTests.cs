@@ -72,9 +72,7 @@ namespace Tests
         [Fact]
         public void ExplorerClean_OnXP_LeavesTheRestOfTheWindowsDataFolder()
         {
-            using (var key = Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
-                key.SetValue("ProductName", "Microsoft Windows XP Professional");
-            Module.GetMachineInfo();
+            Brime.MachineIs("Microsoft Windows XP Professional");
             var userData = Path.Combine(Brime.LocalAppData, "Microsoft", "Windows", "UsrClass.dat");
             File.WriteAllText(userData, "x");
             CheckUpNow();
