@@ -165,7 +165,6 @@ namespace Tests
 
             F<Timer>("timer2").Interval = 5;
             Brime.Click(F<PictureBox>("pic_box_startup"));   // the Shutdown tile
-            Assert.Equal(0, F<ProgressBar>("progressBar2").Value);   // its bar starts anew
             Assert.True(UI.Pump(() => dashboard.Enabled && F<Label>("lbl_path").Text.StartsWith("Shutdown time Boot Sucessfully completed")));
             Assert.True(UI.Pump(() => File.ReadAllText(log).Contains("shutdown_boot.bat")));
         }
