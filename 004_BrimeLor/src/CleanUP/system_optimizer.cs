@@ -254,7 +254,7 @@ namespace BrimeLor.CleanUP
         #region Recent MEM opti Optimizer
         private void bck_recent_mem_opt_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            int count = Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.Recent), "*.*", SearchOption.AllDirectories).Length;
+            int count = Directory.GetFiles(recent_path, "*.*", SearchOption.AllDirectories).Length;
             SetLabelValue_ThreadSafe(lbl_count_recent_mem_opti, "(" + count.ToString() + " Item Found)");
         }
         /// <summary>
