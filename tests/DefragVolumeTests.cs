@@ -38,7 +38,7 @@ namespace Tests
         {
             // Started from its own output folder, where its .exe.config is.
             var configuration = Path.GetFileName(Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar)));
-            var exe = Path.Combine(UI.Root, "002_DefragVolume", "bin", configuration, "net48", "DefragVolume.exe");
+            var exe = Path.Combine(UI.Root, "DefragVolume", "bin", configuration, "net48", "DefragVolume.exe");
             using (var withArg = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" InstaClean.exe") { UseShellExecute = false }))
             using (var without = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\"") { UseShellExecute = false }))
             {

@@ -20,5 +20,5 @@ mkdir -p "$HOME/.local/share/Microsoft/Windows/Explorer"
 # The user's profile and roaming application data (%USERPROFILE%, %APPDATA%), where the browsers keep theirs.
 USERPROFILE="${USERPROFILE:-$HOME}" APPDATA="${APPDATA:-$HOME/AppData/Roaming}" && mkdir -p "$APPDATA"
 export PATH="$root/stubs:$PATH" MONO_IOMAP=all SYSTEMROOT='\Windows' TEMP USERPROFILE APPDATA
-exe="$root/004_BrimeLor/bin/Debug/net48/BrimeLor.exe"
+exe="$root/BrimeLor/bin/Debug/net48/BrimeLor.exe"
 if [ -n "$DISPLAY" ]; then exec mono "$exe"; else exec xvfb-run -a mono "$exe"; fi
