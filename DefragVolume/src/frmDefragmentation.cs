@@ -101,7 +101,6 @@ namespace DefragVolume
             {
                 // Errors are discarded here, leaving whatever rows were already added.
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -110,7 +109,7 @@ namespace DefragVolume
         /// The subitem order must match the columns added in Load. Ascending sorting keeps rows
         /// ordered by volume name. ImageIndex 0 is the one icon in ImageList1.
         /// </summary>
-        public void createListview(string vol, string status, string driveformat, string totalsize, string freespcae, string perFreeSpace)
+        public void createListview(string vol, string status, string driveformat, string totalsize, string freeSpace, string perFreeSpace)
         {
             try
             {
@@ -126,14 +125,13 @@ namespace DefragVolume
                 item1.SubItems.Add(status);
                 item1.SubItems.Add(driveformat);
                 item1.SubItems.Add(totalsize + " GB");
-                item1.SubItems.Add(freespcae + " GB");
+                item1.SubItems.Add(freeSpace + " GB");
                 item1.SubItems.Add(perFreeSpace + " %");
                 ListView1.Items.AddRange(new ListViewItem[] { item1 });
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -145,13 +143,13 @@ namespace DefragVolume
                 ProgressBar1.Visible = false;
                 setstatus.Visible = true;
                 int i = 0;
-                int i_in;
+                int selectedIndex;
                 int loopTo;
                 // The break limits this to one pass on the single selected row. With nothing
                 // selected, SelectedIndices[0] throws, and the catch below absorbs it.
                 for (i = 0, loopTo = checked(ListView1.Items.Count - 1); i <= loopTo; i++)
                 {
-                    i_in = (int)ListView1.SelectedIndices[i];
+                    selectedIndex = ListView1.SelectedIndices[i];
                     filename = "defrag";
                     // Only the first backslash is removed, so "C:\" becomes "C:" before the switch
                     // is appended.
@@ -163,8 +161,8 @@ namespace DefragVolume
                     // Column 1 (Drive Type) is reused as the row's state. SelectedIndexChanged
                     // reads "Analyzed" and "Defragment" from it to set the buttons. It is written
                     // before the run ends, so the check just below always matches.
-                    ListView1.Items[i_in].SubItems[1].Text = "Analyzed";
-                    if (Operators.CompareString(ListView1.Items[i_in].SubItems[1].Text, "Analyzed", false) == 0)
+                    ListView1.Items[selectedIndex].SubItems[1].Text = "Analyzed";
+                    if (Operators.CompareString(ListView1.Items[selectedIndex].SubItems[1].Text, "Analyzed", false) == 0)
                     {
                         btnAnalyze.Enabled = false;
                         btnDefragment.Enabled = true;
@@ -183,7 +181,6 @@ namespace DefragVolume
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -197,51 +194,50 @@ namespace DefragVolume
             {
                 Invoke(new MethodInvoker(() => lblStatus.Text = ""));
                 int count;
-                Process P;
-                string error_Renamed;
-                error_Renamed = "";
-                var P1 = new ProcessStartInfo();
+                Process process;
+                string outputLine;
+                outputLine = "";
+                var startInfo = new ProcessStartInfo();
                 count = 0;
-                P1.RedirectStandardInput = true;
-                P1.FileName = filename;
-                P1.Arguments = argument;
-                P1.UseShellExecute = false;
-                P1.CreateNoWindow = true;
-                P1.WindowStyle = ProcessWindowStyle.Hidden;
-                P1.RedirectStandardOutput = true;
-                using (P = Process.Start(P1))
+                startInfo.RedirectStandardInput = true;
+                startInfo.FileName = filename;
+                startInfo.Arguments = argument;
+                startInfo.UseShellExecute = false;
+                startInfo.CreateNoWindow = true;
+                startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                startInfo.RedirectStandardOutput = true;
+                using (process = Process.Start(startInfo))
                 {
-                    StreamReader stmr = P.StandardOutput;
-                    while (!stmr.EndOfStream)
+                    StreamReader reader = process.StandardOutput;
+                    while (!reader.EndOfStream)
                     {
-                        error_Renamed = stmr.ReadLine();
+                        outputLine = reader.ReadLine();
                         // With a count of 1, only the first tab in each line is removed.
-                        error_Renamed = Strings.Replace(error_Renamed, "\t", "", 1);
+                        outputLine = Strings.Replace(outputLine, "\t", "", 1);
                         // The first two output lines are skipped. The rest are appended to the status
                         // panel.
-                        string line = error_Renamed;
+                        string line = outputLine;
                         if (count > 1)
                             Invoke(new MethodInvoker(() => lblStatus.Text = lblStatus.Text + line + "\r\n"));
                         count = checked(count + 1);
                     }
 
-                    P.WaitForExit();
+                    process.WaitForExit();
                 }
-                // Only analysis runs show a message. error_Renamed then holds the last line the
+                // Only analysis runs show a message. outputLine then holds the last line the
                 // process wrote.
                 if (Strings.InStr(argument, "/a") != 0)
                 {
                     Invoke(new MethodInvoker(() =>
                     {
                         setstatus.Text = ListView1.SelectedItems[0].Text + " analyze files completed";
-                        Interaction.MsgBox("Analysis is complete for: " + ListView1.SelectedItems[0].Text + "\r\n" + error_Renamed, MsgBoxStyle.Information, "Disk Defragmentation");
+                        Interaction.MsgBox("Analysis is complete for: " + ListView1.SelectedItems[0].Text + "\r\n" + outputLine, MsgBoxStyle.Information, "Disk Defragmentation");
                     }));
                 }
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -249,7 +245,7 @@ namespace DefragVolume
         private void btnDefragment_Click(object sender, EventArgs e)
         {
             int i = 0;
-            int i_in;
+            int selectedIndex;
             int loopTo;
             if (ListView1.SelectedItems.Count == 0)
                 return;
@@ -264,13 +260,13 @@ namespace DefragVolume
             setstatus.Visible = true;
             for (i = 0, loopTo = checked(ListView1.Items.Count - 1); i <= loopTo; i++)
             {
-                i_in = (int)ListView1.SelectedIndices[i];
+                selectedIndex = ListView1.SelectedIndices[i];
                 filename = "defrag";
                 argument = Strings.Replace(ListView1.SelectedItems[0].Text, @"\", "", 1) + " /f  ";
                 thread1 = new Thread(CmdRunPOutput);
                 thread1.Start();
-                ListView1.Items[i_in].SubItems[1].Text = "Defragment";
-                if (Operators.CompareString(ListView1.Items[i_in].SubItems[1].Text, "Defragment", false) == 0)
+                ListView1.Items[selectedIndex].SubItems[1].Text = "Defragment";
+                if (Operators.CompareString(ListView1.Items[selectedIndex].SubItems[1].Text, "Defragment", false) == 0)
                 {
                     btnAnalyze.Enabled = false;
                     btnDefragment.Enabled = false;
@@ -295,7 +291,7 @@ namespace DefragVolume
             {
                 Timer1.Stop();
                 // This message appears once the bar is full and the process has ended.
-                Interaction.MsgBox("Defragmentation is complete for '" + ListView1.SelectedItems[0].Text + "'" + '\r' + '\n' + "Some files on this volume could not be defragmented." + '\r' + '\n' + "Please check the defragmentation report for the list of these files.", MsgBoxStyle.Information, "Disk Defragmentation");
+                Interaction.MsgBox("Defragmentation is complete for '" + ListView1.SelectedItems[0].Text + "'\r\nSome files on this volume could not be defragmented.\r\nPlease check the defragmentation report for the list of these files.", MsgBoxStyle.Information, "Disk Defragmentation");
                 setstatus.Text = ListView1.SelectedItems[0].Text + " defragment Files completed";
                 ProgressBar1.Enabled = true;
                 // Resetting to 0 lets the next defragment start the bar from empty.
@@ -312,7 +308,7 @@ namespace DefragVolume
         private void btnViewReport_Click(object sender, EventArgs e)
         {
             int i = 0;
-            int i_in;
+            int selectedIndex;
             int loopTo;
             string reportview;
             string reportFile;
@@ -322,7 +318,7 @@ namespace DefragVolume
                 reportview = "";
                 for (i = 0, loopTo = checked(ListView1.Items.Count - 1); i <= loopTo; i++)
                 {
-                    i_in = (int)ListView1.SelectedIndices[i];
+                    selectedIndex = ListView1.SelectedIndices[i];
                     reportFile = "defrag";
                     // The report is the defragmenter's verbose analysis; the drive alone would
                     // start a full defragmentation.
@@ -346,7 +342,6 @@ namespace DefragVolume
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex2 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -357,32 +352,28 @@ namespace DefragVolume
         /// </summary>
         public void CmdRunPOutputReport(string filename, string argument, ref string reportview)
         {
-            Process P;
-            string error_Renamed;
-            int count;
-            StreamReader stmr;
-            var P1 = new ProcessStartInfo();
+            Process process;
+            StreamReader reader;
+            var startInfo = new ProcessStartInfo();
             string outputInfo = "";
-            count = 0;
-            error_Renamed = "";
-            P1.RedirectStandardInput = true;
-            P1.FileName = filename;
-            P1.Arguments = argument;
-            P1.UseShellExecute = false;
-            P1.CreateNoWindow = true;
-            P1.WindowStyle = ProcessWindowStyle.Hidden;
-            P1.RedirectStandardOutput = true;
-            using (P = Process.Start(P1))
+            startInfo.RedirectStandardInput = true;
+            startInfo.FileName = filename;
+            startInfo.Arguments = argument;
+            startInfo.UseShellExecute = false;
+            startInfo.CreateNoWindow = true;
+            startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            startInfo.RedirectStandardOutput = true;
+            using (process = Process.Start(startInfo))
             {
-                stmr = P.StandardOutput;
-                while (!stmr.EndOfStream)
+                reader = process.StandardOutput;
+                while (!reader.EndOfStream)
                 {
-                    outputInfo = stmr.ReadLine();
+                    outputInfo = reader.ReadLine();
                     reportview = reportview + outputInfo + "\r\n";
                     Application.DoEvents();
                 }
 
-                P.WaitForExit();
+                process.WaitForExit();
             }
         }
 
@@ -394,12 +385,10 @@ namespace DefragVolume
         {
             int i = 0;
             int loopTo;
-            string StatusValue;
             for (i = 0, loopTo = checked(ListView1.Items.Count - 1); i <= loopTo; i++)
             {
-                if (ListView1.Items[i].Selected == true)
+                if (ListView1.Items[i].Selected)
                 {
-                    StatusValue = ListView1.Items[i].SubItems[1].Text;
                     if (Operators.CompareString(ListView1.Items[i].SubItems[1].Text, "Analyzed", false) == 0)
                     {
                         btnViewReport.Enabled = true;
