@@ -1,7 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Xml.XPath;
-using Microsoft.Win32;
 
 namespace Welvitor
 {

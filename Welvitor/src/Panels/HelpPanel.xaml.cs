@@ -1,6 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
-
 
 namespace Welvitor.Panels
 {
@@ -16,12 +14,10 @@ namespace Welvitor.Panels
         /// <summary>
         /// All three buttons share this handler; About opens the about window.
         /// </summary>
-        private void Start_Clicked(object sender, RoutedEventArgs e)
+        private void HelpButton_Clicked(object sender, RoutedEventArgs e)
         {
             if (sender == btnHelpAbout)
                 new wndAbout().ShowDialog();
         }
-
-      
-        }
     }
+}

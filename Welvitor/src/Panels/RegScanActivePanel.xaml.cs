@@ -5,8 +5,6 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using MessageBox = System.Windows.MessageBox;
-using Welvitor;
 
 namespace Welvitor.Panels
 {
@@ -84,11 +82,9 @@ namespace Welvitor.Panels
         /// <summary>
         /// Handles the Cancel button: stops the scan, and the panel keeps what it had reached.
         /// </summary>
-        private void Start_Clicked(object sender, RoutedEventArgs e)
+        private void Cancel_Clicked(object sender, RoutedEventArgs e)
         {
             scanner?.Cancel();
         }
-
-      
-        }
     }
+}

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
-using Welvitor;
-using Microsoft.Win32;
 using MessageBox = System.Windows.MessageBox;
 
 namespace Welvitor.Panels
@@ -51,52 +49,52 @@ namespace Welvitor.Panels
         /// Checked fires only when a button changes to checked, so clicking the tool that is
         /// already selected does not launch it again until another one in the group is picked.
         /// </summary>
-        private void RadioButton_Checked(object sender, RoutedEventArgs e)
+        private void SystemConfiguration_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start(@"C:\Windows\System32\msconfig.exe");
         }
 
-        private void RadioButton_Checked_1(object sender, RoutedEventArgs e)
+        private void DirectXDiagnostics_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start(@"C:\Windows\System32\dxdiag.exe");
         }
 
-        private void RadioButton_Checked_2(object sender, RoutedEventArgs e)
+        private void DeviceManager_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start(@"C:\Windows\System32\devmgmt.msc");
         }
 
-        private void RadioButton_Checked_3(object sender, RoutedEventArgs e)
+        private void UserAccountControl_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start("UserAccountControlSettings.exe");
         }
 
-        private void RadioButton_Checked_4(object sender, RoutedEventArgs e)
+        private void RegistryEditor_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start("regedt32.exe");
         }
 
-        private void RadioButton_Checked_5(object sender, RoutedEventArgs e)
+        private void ResourceMonitor_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start("resmon.exe");
         }
 
-        private void RadioButton_Checked_6(object sender, RoutedEventArgs e)
+        private void ComputerName_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start("SystemPropertiesComputerName.exe");
         }
 
-        private void RadioButton_Checked_7(object sender, RoutedEventArgs e)
+        private void TaskManager_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start("taskmgr.exe");
         }
 
-        private void RadioButton_Checked_8(object sender, RoutedEventArgs e)
+        private void DisplayScaling_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start("DpiScaling.exe");
         }
 
-        private void RadioButton_Checked_9(object sender, RoutedEventArgs e)
+        private void ControlPanel_Checked(object sender, RoutedEventArgs e)
         {
             Process.Start("control.exe");
         }
@@ -107,20 +105,20 @@ namespace Welvitor.Panels
         /// </summary>
         private static void RunRegFile(string s)
         {
-           ProcessStartInfo newprocess = new ProcessStartInfo();
-           newprocess.FileName = @"reg.exe";
+           ProcessStartInfo startInfo = new ProcessStartInfo();
+           startInfo.FileName = @"reg.exe";
            // Quotes are stripped so the path cannot end the quoted argument early; null becomes an
            // empty path.
-           newprocess.Arguments = "IMPORT \"" + (s ?? string.Empty).Replace("\"", string.Empty) + "\"";
-           Process.Start(newprocess);
+           startInfo.Arguments = "IMPORT \"" + (s ?? string.Empty).Replace("\"", string.Empty) + "\"";
+           Process.Start(startInfo);
         }
 
-        private void Button_Click(object sender, RoutedEventArgs e)
+        private void GameTweaks_Click(object sender, RoutedEventArgs e)
         {
            RunRegFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "gametweaks.reg"));
         }
 
-        private void Button_Click_1(object sender, RoutedEventArgs e)
+        private void Website_Click(object sender, RoutedEventArgs e)
         {
             Process.Start("iexplore.exe", "http://www.vendor.example");
 
@@ -143,12 +141,12 @@ namespace Welvitor.Panels
           process.Start();
 
          
-          string pingResult = process.StandardOutput.ReadToEnd();
+          string output = process.StandardOutput.ReadToEnd();
 
-          MessageBox.Show(pingResult);
+          MessageBox.Show(output);
         }
 
-        private void RadioButton_Checked_10(object sender, RoutedEventArgs e)
+        private void FlushDns_Checked(object sender, RoutedEventArgs e)
         {
            flushdns();
         }
@@ -168,12 +166,12 @@ namespace Welvitor.Panels
           process.Start();
 
          
-          string pingResult = process.StandardOutput.ReadToEnd();
+          string output = process.StandardOutput.ReadToEnd();
 
-          MessageBox.Show(pingResult);
+          MessageBox.Show(output);
         }
 
-        private void RadioButton_Checked_11(object sender, RoutedEventArgs e)
+        private void TcpIpReset_Checked(object sender, RoutedEventArgs e)
         {
             resetlog();
         }
@@ -191,12 +189,12 @@ namespace Welvitor.Panels
           process.Start();
 
          
-          string pingResult = process.StandardOutput.ReadToEnd();
+          string output = process.StandardOutput.ReadToEnd();
 
-          MessageBox.Show(pingResult);
+          MessageBox.Show(output);
         }
 
-        private void RadioButton_Checked_12(object sender, RoutedEventArgs e)
+        private void WinsockReset_Checked(object sender, RoutedEventArgs e)
         {
             winsockreset();
         }
@@ -205,7 +203,7 @@ namespace Welvitor.Panels
         /// Runs in a visible console window and is not waited on, so the panel stays responsive
         /// while the check runs.
         /// </summary>
-        private void RadioButton_Checked_13(object sender, RoutedEventArgs e)
+        private void SystemFileCheck_Checked(object sender, RoutedEventArgs e)
         {
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
@@ -216,7 +214,7 @@ namespace Welvitor.Panels
             process.Start();
         }
 
-        private void RadioButton_Checked_14(object sender, RoutedEventArgs e)
+        private void SignatureVerification_Checked(object sender, RoutedEventArgs e)
         {
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
@@ -245,9 +243,9 @@ namespace Welvitor.Panels
           process.Start();
 
          
-          string pingResult = process.StandardOutput.ReadToEnd();
+          string output = process.StandardOutput.ReadToEnd();
 
-          MessageBox.Show(pingResult);
+          MessageBox.Show(output);
         }
 
         public void RenewIP()
@@ -263,17 +261,17 @@ namespace Welvitor.Panels
           process.Start();
 
          
-          string pingResult = process.StandardOutput.ReadToEnd();
+          string output = process.StandardOutput.ReadToEnd();
 
-          MessageBox.Show(pingResult);
+          MessageBox.Show(output);
         }
 
-        private void RadioButton_Checked_15(object sender, RoutedEventArgs e)
+        private void ReleaseIP_Checked(object sender, RoutedEventArgs e)
         {
           ReleaseIP();
         }
 
-        private void RadioButton_Checked_16(object sender, RoutedEventArgs e)
+        private void RenewIP_Checked(object sender, RoutedEventArgs e)
         {
           RenewIP();
         }
@@ -330,13 +328,13 @@ namespace Welvitor.Panels
             Microsoft.Win32.Registry.SetValue(REG_PATH, key, value);
         }
         
-        private static void seek(string[] args)
+        private static void DefragOncePerDay(string[] args)
         {
             // Returns early when the stored date equals today, so a full run happens at most once
             // per day per user. An absent value reads as empty and never matches.
             string lastRunStr = ReadSetting("LastRunDate", "");
             string currentDate = DateTime.Now.ToString("dd-MM-yyyy");
-            if (lastRunStr.ToString() == currentDate) return;
+            if (lastRunStr == currentDate) return;
 
             // double.Parse throws on a non-numeric stored value. Five minutes gives 60000 * 5 =
             // 300000 ms of sleep before any defrag starts.
@@ -378,7 +376,7 @@ namespace Welvitor.Panels
             Microsoft.Win32.Registry.SetValue(REG_PATH, "DefragDrives", defragDrivesStr);
         }
 
-        private void RadioButton_Checked_17(object sender, RoutedEventArgs e)
+        private void DiskDefragmenter_Checked(object sender, RoutedEventArgs e)
         {
             // Blocks the UI thread until the defrag process exits.
             Process.Start("defrag").WaitForExit();
@@ -394,17 +392,17 @@ namespace Welvitor.Panels
             
         }
 
-        private void Button_Click_3(object sender, RoutedEventArgs e)
+        private void Home_Click(object sender, RoutedEventArgs e)
         {
             Process.Start("iexplore.exe", "http://www.vendor.example/");
         }
 
-        private void Button_Click_4(object sender, RoutedEventArgs e)
+        private void Support_Click(object sender, RoutedEventArgs e)
         {
             Process.Start("iexplore.exe", "http://www.vendor.example");
         }
 
-        private void Button_Click_5(object sender, RoutedEventArgs e)
+        private void Donate_Click(object sender, RoutedEventArgs e)
         {
             Process.Start("iexplore.exe", "https://www.paypal.com/cgi-bin/webscr?cmd=_s-xclick&hosted_button_id=YOUR_BUTTON_ID");
         }
