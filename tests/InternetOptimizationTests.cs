@@ -98,7 +98,7 @@ namespace Tests
             var appCache = Brime.Files(Path.Combine(chrome, "Application Cache", "Cache"), 2);
             try
             {
-                var internet = new clsInetnerSecurity();
+                var internet = new clsInternetSecurity();
                 internet.SetBrwStatus("CHRM", true);
                 foreach (var option in new[] { "HISTORY", "COOKIES", "CACHE" })
                     internet.SetBrwOptionStatus("CHRM", option, true);
@@ -119,7 +119,7 @@ namespace Tests
         [Fact]
         public void OptionFlags_DecideWhichSectionsAreListed_OnEveryScan()
         {
-            var internet = new clsInetnerSecurity();
+            var internet = new clsInternetSecurity();
             internet.SetBrwStatus("FFOX", true);
             internet.SetBrwOptionStatus("FFOX", "SESSIONS", true);
             internet.GetBrowserFiles();

@@ -40,7 +40,7 @@ namespace BrimeLor
         /// <summary>
         /// Points at the Firefox folder under AppData\Roaming.
         /// </summary>
-        public string GooglePath_cache = System.Environment.GetEnvironmentVariable("USERPROFILE") + "\\AppData\\Roaming\\Mozilla\\Firefox\\";
+        public string FirefoxPath = System.Environment.GetEnvironmentVariable("USERPROFILE") + "\\AppData\\Roaming\\Mozilla\\Firefox\\";
         /// <summary>
         /// These %SYSTEMROOT% paths are expanded once, when the form is constructed.
         /// </summary>
@@ -103,7 +103,7 @@ namespace BrimeLor
         private Label lbl_count_temp_file = new Label();
         
         
-        BrimeLor.internet_optimize.clsInetnerSecurity objInternet;
+        BrimeLor.internet_optimize.clsInternetSecurity objInternet;
 
 
 private System.ComponentModel.IContainer components = null;
@@ -851,7 +851,7 @@ private Label lbl_system_opti = new Label();
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            objInternet = new clsInetnerSecurity();
+            objInternet = new clsInternetSecurity();
 
             // Handlers are attached once here because page_load re-adds the same control instances
             // on every visit. Attaching them there would stack a second handler each time.
@@ -1135,10 +1135,8 @@ private Label lbl_system_opti = new Label();
             // This requires the Protection key to exist. OpenSubKey returns null otherwise, and
             // GetValue would throw.
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-            object Obj;
             int status_dtails;
-            Obj = objRsk.GetValue("status_details");
-            status_dtails = Convert.ToInt32(Obj);
+            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
             // A status_details value equal to this constant shows the trial-ended dialog instead
             // of cleaning. A missing value reads as 0 and lets cleaning proceed.
             if (status_dtails == 3986841)
@@ -1165,10 +1163,8 @@ private Label lbl_system_opti = new Label();
         private void btn_mru_Click(object sender, EventArgs e)
         {
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-            object Obj;
             int status_dtails;
-            Obj = objRsk.GetValue("status_details");
-            status_dtails = Convert.ToInt32(Obj);
+            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
             if (status_dtails == 3986841)
             {
                 trial_period_form _trial_period_form = new trial_period_form();
@@ -1226,10 +1222,8 @@ private Label lbl_system_opti = new Label();
         {
 
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-            object Obj;
             int status_dtails;
-            Obj = objRsk.GetValue("status_details");
-            status_dtails = Convert.ToInt32(Obj);
+            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
             if (status_dtails == 3986841)
             {
                 trial_period_form _trial_period_form = new trial_period_form();
@@ -1814,25 +1808,19 @@ private Label lbl_system_opti = new Label();
              // The Protection key must exist before the form loads, because a null key makes
              // GetValue throw.
              RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-             object Obj;
-             string Obj1;
-             Obj = objRsk.GetValue("last time scan date");
-             Obj1 = Convert.ToString(Obj);
-             object Obj2;
-             string Objj2;
-             Obj2 = objRsk.GetValue("last time scan check");
-             Objj2 = Convert.ToString(Obj2);
+             string lastScanDate;
+             lastScanDate = Convert.ToString(objRsk.GetValue("last time scan date"));
+             string lastScanCheck;
+             lastScanCheck = Convert.ToString(objRsk.GetValue("last time scan check"));
 
-             object Obj3;
              int acti_cleanup;
-             Obj3 = objRsk.GetValue("acti_cleanup");
-             acti_cleanup = Convert.ToInt32(Obj3);
+             acti_cleanup = Convert.ToInt32(objRsk.GetValue("acti_cleanup"));
              if (acti_cleanup == 1)
              {
                  // Convert.ToString turns a missing value into an empty string, so absent history
                  // shows as blank labels.
-                 lbl_1st_history_sys_scan.Text = Objj2 ?? "";
-                 lbl_2nd_history_sys_scan.Text = Obj1 ?? "";
+                 lbl_1st_history_sys_scan.Text = lastScanCheck ?? "";
+                 lbl_2nd_history_sys_scan.Text = lastScanDate ?? "";
              }
 
 
@@ -3635,31 +3623,21 @@ private Label lbl_system_opti = new Label();
 
 
             RegistryKey objReg = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-            object Obj;
             int er_cnt_int_tempfile;
-            Obj = objReg.GetValue("er_cnt_int_tempfile");
             // The counters are stored as strings. Convert.ToInt32 parses them, and a missing value
             // (null) becomes 0.
-            er_cnt_int_tempfile = Convert.ToInt32(Obj);
+            er_cnt_int_tempfile = Convert.ToInt32(objReg.GetValue("er_cnt_int_tempfile"));
 
-            object Obj1;
             int er_cnt_cache;
-            Obj1 = objReg.GetValue("er_cnt_cache");
-            er_cnt_cache = Convert.ToInt32(Obj1);
+            er_cnt_cache = Convert.ToInt32(objReg.GetValue("er_cnt_cache"));
             
             
-            object Obj2;
             int er_cnt_temp_exp;
-            Obj2 = objReg.GetValue("er_cnt_temp_exp");
-            er_cnt_temp_exp = Convert.ToInt32(Obj2);
-            object Obj3;
+            er_cnt_temp_exp = Convert.ToInt32(objReg.GetValue("er_cnt_temp_exp"));
             int er_cnt_thumb;
-            Obj3 = objReg.GetValue("er_cnt_thumb");
-            er_cnt_thumb = Convert.ToInt32(Obj3);
-            object Obj4;
+            er_cnt_thumb = Convert.ToInt32(objReg.GetValue("er_cnt_thumb"));
             int er_cnt_mru;
-            Obj4= objReg.GetValue("er_cnt_mru");
-            er_cnt_mru = Convert.ToInt32(Obj4);
+            er_cnt_mru = Convert.ToInt32(objReg.GetValue("er_cnt_mru"));
             int er_cnt_temp;
             // Each scan worker rewrote its counter in the registry after every item, so each
             // stored value is that step's final count. For example, 3 + 12 + 40 + 5 + 7 gives "67
@@ -3757,10 +3735,8 @@ private Label lbl_system_opti = new Label();
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
             lbl_path.Text = "successfully Item Cleaned";
 
-            object Obj;
             int fix_int_opti;
-            Obj = objRsk.GetValue("fix_int_opti");
-            fix_int_opti = Convert.ToInt32(Obj);
+            fix_int_opti = Convert.ToInt32(objRsk.GetValue("fix_int_opti"));
             // fix_int_opti holds the last count written, equal to the number of InternetCache
             // files at clean time.
             lbl_error_fixed.Text =fix_int_opti + " error fixed";
@@ -3817,15 +3793,11 @@ private Label lbl_system_opti = new Label();
             lbl_count_thumb.ForeColor = Color.Green;
             lbl_path.Text = "successfully Item Cleaned";
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-            object Obj;
             int fix_int_opti;
-            Obj = objRsk.GetValue("fix_int_opti");
-            fix_int_opti = Convert.ToInt32(Obj);
+            fix_int_opti = Convert.ToInt32(objRsk.GetValue("fix_int_opti"));
 
-            object Obj1;
             int fix_explorere;
-            Obj1 = objRsk.GetValue("fix_explorere");
-            fix_explorere = Convert.ToInt32(Obj1);
+            fix_explorere = Convert.ToInt32(objRsk.GetValue("fix_explorere"));
             int total;
             // The fix_* values are never reset in this file, so this sums whatever each clean last
             // stored, possibly from an earlier session. For example, 40 + 120 gives "160 error
@@ -3880,18 +3852,12 @@ private Label lbl_system_opti = new Label();
             lbl_count_mru.ForeColor = Color.Green;
             lbl_path.Text = "successfully Item Cleaned";
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection\fix", true);
-            object Obj;
             int fix_int_opti;
-            Obj = objRsk.GetValue("fix_int_opti");
-            fix_int_opti = Convert.ToInt32(Obj);
-            object Obj1;
+            fix_int_opti = Convert.ToInt32(objRsk.GetValue("fix_int_opti"));
             int fix_explorere;
-            Obj1 = objRsk.GetValue("fix_explorere");
-            fix_explorere = Convert.ToInt32(Obj1);
-            object Obj2;
+            fix_explorere = Convert.ToInt32(objRsk.GetValue("fix_explorere"));
             int fix_mru;
-            Obj2 = objRsk.GetValue("fix_mru");
-            fix_mru = Convert.ToInt32(Obj2);
+            fix_mru = Convert.ToInt32(objRsk.GetValue("fix_mru"));
             int total;
             // For example, fix_int_opti 40 + fix_explorere 120 + fix_mru 15 gives "175 error
             // fixed".
@@ -3957,10 +3923,8 @@ private Label lbl_system_opti = new Label();
         private void btn_clean_mem_optim_Click(object sender, EventArgs e)
         {
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
-            object Obj;
             int status_dtails;
-            Obj = objRsk.GetValue("status_details");
-            status_dtails = Convert.ToInt32(Obj);
+            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
             if (status_dtails == 3986841)
             {
                 trial_period_form _trial_period_form = new trial_period_form();

@@ -49,7 +49,7 @@ namespace BrimeLor
 
            MachineOSVersion =  clsOS.OSVersion();
         }
-        private static string pth1 = @"Software\Microsoft\Windows NT\CurrentVersion";
+        private static string CurrentVersionPath = @"Software\Microsoft\Windows NT\CurrentVersion";
 
         public static void registryentry()
         {
@@ -63,7 +63,7 @@ namespace BrimeLor
         {
             string ProductName = String.Empty;
             // Opened read-only. A missing ProductName value gives null.
-            using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(pth1,false))
+            using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(CurrentVersionPath,false))
             {
                 ProductName = (string)rk.GetValue("ProductName");
                 rk.Close();
@@ -81,7 +81,6 @@ namespace BrimeLor
             {
                 if (cntrl.Name == "pnl_clean_dashboard")
                 {
-                    var pnlSub = (Panel)cntrl;
                     cntrl.Controls.Clear();
                     switch (UCName)
                     {
@@ -100,7 +99,6 @@ namespace BrimeLor
             {
                 if (cntrl.Name == "pnl_clean_dashboard")
                 {
-                    var pnlSub = (Panel)cntrl;
                     cntrl.Controls.Clear();
                     switch (UCName1)
                     {

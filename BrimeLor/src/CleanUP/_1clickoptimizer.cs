@@ -25,7 +25,7 @@ namespace BrimeLor.CleanUP
         /// same total; delete() empties it.
         /// </summary>
         public string IECache = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
-        public string GooglePath_cache = Environment.GetEnvironmentVariable("USERPROFILE") + "\\AppData\\Roaming\\Mozilla\\Firefox\\";
+        public string FirefoxPath = Environment.GetEnvironmentVariable("USERPROFILE") + "\\AppData\\Roaming\\Mozilla\\Firefox\\";
         /// <summary>
         /// Read by bck_explorer for the count and by bckexplorer for pacing. CleanTemporaryFolders
         /// builds its own copy of this path.

@@ -240,7 +240,7 @@ namespace BrimeLor.CleanUP
                               "\\Microsoft\\Windows\\Temporary Internet Files\\";
         public string IECache = System.Environment.GetFolderPath(
                        System.Environment.SpecialFolder.InternetCache); 
-        public string GooglePath_cache = System.Environment.GetEnvironmentVariable("USERPROFILE") + "\\AppData\\Roaming\\Mozilla\\Firefox\\";
+        public string FirefoxPath = System.Environment.GetEnvironmentVariable("USERPROFILE") + "\\AppData\\Roaming\\Mozilla\\Firefox\\";
         public static string GooglePath = System.Environment.GetEnvironmentVariable("USERPROFILE") + "\\AppData\\Local\\Google\\Chrome\\User Data\\Default\\Cache\\";
         public string prefetch = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + "\\Prefetch";
         public string temp = System.Environment.ExpandEnvironmentVariables("%SYSTEMROOT%") + "\\Temp";

@@ -23,7 +23,7 @@ namespace BrimeLor.CommonClasses
         /// (the key's default value), its version (DisplayVersion of the uninstall entry of that
         /// name), not selected and no section to delete.
         /// </summary>
-        public static DS_AIOne.dtWebBrowsersDataTable GetBrowserLit()
+        public static DS_AIOne.dtWebBrowsersDataTable GetBrowserList()
         {
             var dt = new DS_AIOne.dtWebBrowsersDataTable();
             using (RegistryKey clients = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients\StartMenuInternet"))

@@ -30,9 +30,9 @@ namespace BrimeLor.internet_optimize
         int optionPanelLBLY = 9;
         int optionPanelLBLOffset = 21;
         
-        private clsInetnerSecurity objInternet ;
+        private clsInternetSecurity objInternet ;
         
-        public UC_BrowserList(clsInetnerSecurity obj)
+        public UC_BrowserList(clsInternetSecurity obj)
         {
             InitializeComponent();
             objInternet = obj ;

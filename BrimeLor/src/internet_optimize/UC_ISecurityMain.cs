@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrimeLor.internet_optimize
 {
     /// <summary>
-    /// The Internet Optimization page: one clsInetnerSecurity, first shown as the browser list.
+    /// The Internet Optimization page: one clsInternetSecurity, first shown as the browser list.
     /// </summary>
     public class UC_ISecurityMain : UserControl
     {
@@ -12,7 +12,7 @@ namespace BrimeLor.internet_optimize
             Name = "UC_ISecurityMain";
             Size = new System.Drawing.Size(897, 429);
             BackColor = System.Drawing.Color.White;
-            Controls.Add(new UC_BrowserList(new clsInetnerSecurity()));
+            Controls.Add(new UC_BrowserList(new clsInternetSecurity()));
         }
     }
 }

@@ -12,12 +12,12 @@ namespace BrimeLor.internet_optimize
     /// </summary>
     public class UC_ISecurity_BrowserFilesList : UserControl
     {
-        private readonly clsInetnerSecurity objInternet;
+        private readonly clsInternetSecurity objInternet;
         internal ListView lvFiles;
         internal Button btn_clean;
         internal Label lbl_status;
 
-        public UC_ISecurity_BrowserFilesList(clsInetnerSecurity obj)
+        public UC_ISecurity_BrowserFilesList(clsInternetSecurity obj)
         {
             objInternet = obj;
             lvFiles = new ListView { View = View.Details, FullRowSelect = true, GridLines = true, Location = new System.Drawing.Point(3, 3), Size = new System.Drawing.Size(616, 240) };

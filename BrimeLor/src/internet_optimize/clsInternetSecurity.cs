@@ -17,7 +17,7 @@ namespace BrimeLor.internet_optimize
     /// dtBrwFileList rows hold BrwID, BrowserName, ParentFolder (the section name), Folder ("-" or
     /// a subfolder name) and FileName (a full path).
     /// </summary>
-    public class clsInetnerSecurity
+    public class clsInternetSecurity
     {
         public DS_AIOne.dtWebBrowsersDataTable dtBrowsers;
         public DS_AIOne.dtBrowserFileListDataTable dtBrwFileList;
@@ -83,7 +83,7 @@ namespace BrimeLor.internet_optimize
 
         public string IEBookmarks = Environment.GetFolderPath(Environment.SpecialFolder.Favorites);
 
-        public clsInetnerSecurity()
+        public clsInternetSecurity()
         {
             dtBrowsers = new DS_AIOne.dtWebBrowsersDataTable();
             dtBrwFileList = new DS_AIOne.dtBrowserFileListDataTable();
@@ -290,7 +290,7 @@ namespace BrimeLor.internet_optimize
         public void GetBrowsers()
         {
             // Replaces the table created in the constructor with the list built from the registry.
-            dtBrowsers = clsRegistryEntry.GetBrowserLit();
+            dtBrowsers = clsRegistryEntry.GetBrowserList();
         }
 
         /// <summary>
