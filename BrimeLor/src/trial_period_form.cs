@@ -98,10 +98,9 @@ namespace BrimeLor
                 // keeps receiving the mouse messages and the move started by the next line does
                 // not take over.
                 ReleaseCapture();
-                // These values match WM_NCLBUTTONDOWN and HT_CAPTION declared below. Windows
-                // treats the press as a click on a title bar and runs its own window-move loop,
-                // which is the only way to drag this borderless form.
-                SendMessage(this.Handle, 0xA1, 0x2, 0);
+                // Windows treats the press as a click on a title bar and runs its own
+                // window-move loop, which is the only way to drag this borderless form.
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
 
         }

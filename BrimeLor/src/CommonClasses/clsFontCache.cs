@@ -38,7 +38,7 @@ namespace BrimeLor.CommonClasses
                 DirectoryInfo dirDirectory = new DirectoryInfo(sFontCachePath);
                 foreach (string sFileName in sFileNames)
                 {
-                    sListFontCacheFiles.Add(sFileName.ToString());
+                    sListFontCacheFiles.Add(sFileName);
                     dirDirectory.GetFiles();
                 }
             }

@@ -35,7 +35,7 @@ namespace BrimeLor.Website_block
         {
             object value = this.myKey.GetValue("encr");
             string storedPassword = Convert.ToString(value);
-            if (PasswordMatches(this.txt_password.Text.ToString(), storedPassword))
+            if (PasswordMatches(this.txt_password.Text, storedPassword))
             {
                 base.Hide();
                 using (Block_WebSite website = new Block_WebSite())

@@ -67,7 +67,7 @@ namespace BrimeLor.Website_block
             }
             else if (txt_box_new_pass.Text == txt_re_enter.Text)
             {
-                myKey.SetValue("encr", Password_panel.HashPassword(txt_box_new_pass.Text.ToString()), RegistryValueKind.String);
+                myKey.SetValue("encr", Password_panel.HashPassword(txt_box_new_pass.Text), RegistryValueKind.String);
                 myKey.SetValue("act", 1.ToString(), RegistryValueKind.String);
                 MessageBox.Show("Master Password Sucessfully Changed", "Information !!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.Hide();
@@ -90,7 +90,7 @@ namespace BrimeLor.Website_block
                 }
                 else if (txt_box_new_pass.Text == txt_re_enter.Text)
                 {
-                    myKey.SetValue("encr", Password_panel.HashPassword(txt_box_new_pass.Text.ToString()), RegistryValueKind.String);
+                    myKey.SetValue("encr", Password_panel.HashPassword(txt_box_new_pass.Text), RegistryValueKind.String);
                     MessageBox.Show("Master Password Sucessfully Changed", "Information !!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     this.Hide();
                     using (Block_WebSite blk = new Block_WebSite())
