@@ -87,7 +87,7 @@ namespace Tests
                 File.WriteAllBytes(Path.Combine(bin, "$IAB12CD.txt"), info.ToArray());
                 File.WriteAllText(Path.Combine(bin, "$RAB12CD.txt"), "hello");
 
-                Brime.Click(F<Panel>("pnl_undelkete_files"));
+                Brime.Click(F<Panel>("pnl_undelete_files"));
                 var bin1 = (recyclebin)F<Panel>("panel_maintains_dashboard").Controls[0];
                 var item = bin1.lv_deleted.Items.Cast<ListViewItem>().Single(i => i.Text == original);
                 Assert.Equal("5 bytes", item.SubItems[1].Text);

@@ -35,7 +35,7 @@ namespace BrimeLor
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.pnl_backup = new System.Windows.Forms.Panel();
-            this.pnl_undelkete_files = new System.Windows.Forms.Panel();
+            this.pnl_undelete_files = new System.Windows.Forms.Panel();
             this.pnl_computer_recover = new System.Windows.Forms.Panel();
             this.pnl_restore = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
@@ -89,7 +89,7 @@ namespace BrimeLor
             // 
             this.groupBox1.Controls.Add(this.panel1);
             this.groupBox1.Controls.Add(this.pnl_backup);
-            this.groupBox1.Controls.Add(this.pnl_undelkete_files);
+            this.groupBox1.Controls.Add(this.pnl_undelete_files);
             this.groupBox1.Controls.Add(this.pnl_computer_recover);
             this.groupBox1.Controls.Add(this.pnl_restore);
             this.groupBox1.Location = new System.Drawing.Point(38, 66);
@@ -123,18 +123,18 @@ namespace BrimeLor
             this.pnl_backup.MouseLeave += new System.EventHandler(this.pnl_backup_MouseLeave);
             this.pnl_backup.MouseHover += new System.EventHandler(this.pnl_backup_MouseHover);
             // 
-            // pnl_undelkete_files
+            // pnl_undelete_files
             // 
-            this.pnl_undelkete_files.BackgroundImage = global::BrimeLor.Properties.Resources.deletefile_option;
-            this.pnl_undelkete_files.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pnl_undelkete_files.Location = new System.Drawing.Point(478, 30);
-            this.pnl_undelkete_files.Name = "pnl_undelkete_files";
-            this.pnl_undelkete_files.Size = new System.Drawing.Size(139, 152);
-            this.pnl_undelkete_files.TabIndex = 5;
-            this.pnl_undelkete_files.Click += new System.EventHandler(this.pnl_undelkete_files_Click);
-            this.pnl_undelkete_files.Paint += new System.Windows.Forms.PaintEventHandler(this.pnl_undelkete_files_Paint);
-            this.pnl_undelkete_files.MouseLeave += new System.EventHandler(this.pnl_undelkete_files_MouseLeave);
-            this.pnl_undelkete_files.MouseHover += new System.EventHandler(this.pnl_undelkete_files_MouseHover);
+            this.pnl_undelete_files.BackgroundImage = global::BrimeLor.Properties.Resources.deletefile_option;
+            this.pnl_undelete_files.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.pnl_undelete_files.Location = new System.Drawing.Point(478, 30);
+            this.pnl_undelete_files.Name = "pnl_undelete_files";
+            this.pnl_undelete_files.Size = new System.Drawing.Size(139, 152);
+            this.pnl_undelete_files.TabIndex = 5;
+            this.pnl_undelete_files.Click += new System.EventHandler(this.pnl_undelete_files_Click);
+            this.pnl_undelete_files.Paint += new System.Windows.Forms.PaintEventHandler(this.pnl_undelete_files_Paint);
+            this.pnl_undelete_files.MouseLeave += new System.EventHandler(this.pnl_undelete_files_MouseLeave);
+            this.pnl_undelete_files.MouseHover += new System.EventHandler(this.pnl_undelete_files_MouseHover);
             // 
             // pnl_computer_recover
             // 
@@ -235,7 +235,7 @@ namespace BrimeLor
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Panel pnl_backup;
-        private System.Windows.Forms.Panel pnl_undelkete_files;
+        private System.Windows.Forms.Panel pnl_undelete_files;
         private System.Windows.Forms.Panel pnl_computer_recover;
         private System.Windows.Forms.Panel pnl_restore;
         private System.Windows.Forms.PictureBox pictureBox1;

@@ -82,18 +82,18 @@ namespace BrimeLor
             lbl_subject.Visible = false; lbl_line1.Visible = false; lbl_line2.Visible = false;
         }
 
-        private void pnl_undelkete_files_MouseHover(object sender, EventArgs e)
+        private void pnl_undelete_files_MouseHover(object sender, EventArgs e)
         {
-            pnl_undelkete_files.BackgroundImage = BrimeLor.Properties.Resources.deletefile_option_hover;
+            pnl_undelete_files.BackgroundImage = BrimeLor.Properties.Resources.deletefile_option_hover;
             lbl_line1.Visible = true; lbl_line2.Visible = true; lbl_subject.Visible = true;
             lbl_subject.Text = "";
             lbl_line1.Text = "";
             lbl_line2.Text = "";
         }
 
-        private void pnl_undelkete_files_MouseLeave(object sender, EventArgs e)
+        private void pnl_undelete_files_MouseLeave(object sender, EventArgs e)
         {
-            pnl_undelkete_files.BackgroundImage = BrimeLor.Properties.Resources.deletefile_option;
+            pnl_undelete_files.BackgroundImage = BrimeLor.Properties.Resources.deletefile_option;
             lbl_subject.Visible = false; lbl_line1.Visible = false; lbl_line2.Visible = false;
         }
 
@@ -121,7 +121,7 @@ namespace BrimeLor
             rc.ShowDialog();
         }
 
-        private void pnl_undelkete_files_Click(object sender, EventArgs e)
+        private void pnl_undelete_files_Click(object sender, EventArgs e)
         {
             // Clear only detaches the tiles and labels from the dashboard, and nothing in this
             // class adds them back. The recycle bin view then fills the panel in their place.
@@ -130,7 +130,7 @@ namespace BrimeLor
             panel_maintains_dashboard.Controls.Add(r1);
         }
 
-        private void pnl_undelkete_files_Paint(object sender, PaintEventArgs e)
+        private void pnl_undelete_files_Paint(object sender, PaintEventArgs e)
         {
 
         }
