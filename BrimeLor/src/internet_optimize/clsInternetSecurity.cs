@@ -802,12 +802,11 @@ namespace BrimeLor.internet_optimize
             catch (Exception) { }
         }
 
-        public void deletehistory1()
+        public void deletehistory()
         {
             {
                 // Chrome's default profile under local application data, not the roaming
                 // GooglePath.
-                string GPath = GooglePathLocalAppDataPath;
                
                         
 
@@ -818,17 +817,17 @@ namespace BrimeLor.internet_optimize
                     // gives an empty array and no error. The first failing delete stops the method
                     // and leaves the remaining files. Any exception, including a missing profile
                     // folder, shows the same message box.
-                    String[] imagefiles = Directory.GetFiles(GPath, "History Provider Cache");
-                    String[] History = Directory.GetFiles(GPath, "History"); ;
+                    String[] files = Directory.GetFiles(GooglePathLocalAppDataPath, "History Provider Cache");
+                    String[] History = Directory.GetFiles(GooglePathLocalAppDataPath, "History"); ;
 
 
-                    foreach (string imagefile in imagefiles)
+                    foreach (string file in files)
                     {
-                        File.Delete(imagefile);
+                        File.Delete(file);
                     }
-                    foreach (string History1 in History)
+                    foreach (string historyFile in History)
                     {
-                        File.Delete(History1);
+                        File.Delete(historyFile);
                     }
                    
 
@@ -846,13 +845,12 @@ namespace BrimeLor.internet_optimize
             try
             {
                 {
-                    string GPath = GooglePathLocalAppDataPath;
-                    // Same rules as deletehistory1: exact-name match, and any failure ends in the
+                    // Same rules as deletehistory: exact-name match, and any failure ends in the
                     // message box.
-                    String[] imagefiles = Directory.GetFiles(GPath, "Cookies");
-                    foreach (string imagefile in imagefiles)
+                    String[] files = Directory.GetFiles(GooglePathLocalAppDataPath, "Cookies");
+                    foreach (string file in files)
                     {
-                        File.Delete(imagefile);
+                        File.Delete(file);
                     }
                 }
             }
@@ -868,13 +866,12 @@ namespace BrimeLor.internet_optimize
             try
             {
                 {
-                    string GPath = GooglePathLocalAppDataPath;
-                    // Same rules as deletehistory1: exact-name match, and any failure ends in the
+                    // Same rules as deletehistory: exact-name match, and any failure ends in the
                     // message box.
-                    String[] imagefiles = Directory.GetFiles(GPath, "Last Session");
-                    foreach (string imagefile in imagefiles)
+                    String[] files = Directory.GetFiles(GooglePathLocalAppDataPath, "Last Session");
+                    foreach (string file in files)
                     {
-                        File.Delete(imagefile);
+                        File.Delete(file);
                     }
                 }
             }
@@ -890,13 +887,12 @@ namespace BrimeLor.internet_optimize
             try
             {
                 {
-                    string GPath = GooglePathLocalAppDataPath;
-                    // Same rules as deletehistory1: exact-name match, and any failure ends in the
+                    // Same rules as deletehistory: exact-name match, and any failure ends in the
                     // message box.
-                    String[] imagefiles = Directory.GetFiles(GPath, "Bookmarks");
-                    foreach (string imagefile in imagefiles)
+                    String[] files = Directory.GetFiles(GooglePathLocalAppDataPath, "Bookmarks");
+                    foreach (string file in files)
                     {
-                        File.Delete(imagefile);
+                        File.Delete(file);
                     }
                 }
             }
@@ -1426,7 +1422,7 @@ namespace BrimeLor.internet_optimize
 
                 if ((bool)row["DeleteHistory"])
                 {
-                    deletehistory1();
+                    deletehistory();
                 }
 
                 if ((bool)row["DeleteBookmarks"])
