@@ -1135,8 +1135,10 @@ private Label lbl_system_opti = new Label();
             // This requires the Protection key to exist. OpenSubKey returns null otherwise, and
             // GetValue would throw.
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
+            object Obj;
             int status_dtails;
-            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
+            Obj = objRsk.GetValue("status_details");
+            status_dtails = Convert.ToInt32(Obj);
             // A status_details value equal to this constant shows the trial-ended dialog instead
             // of cleaning. A missing value reads as 0 and lets cleaning proceed.
             if (status_dtails == 3986841)
@@ -1163,8 +1165,10 @@ private Label lbl_system_opti = new Label();
         private void btn_mru_Click(object sender, EventArgs e)
         {
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
+            object Obj;
             int status_dtails;
-            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
+            Obj = objRsk.GetValue("status_details");
+            status_dtails = Convert.ToInt32(Obj);
             if (status_dtails == 3986841)
             {
                 trial_period_form _trial_period_form = new trial_period_form();
@@ -1222,8 +1226,10 @@ private Label lbl_system_opti = new Label();
         {
 
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
+            object Obj;
             int status_dtails;
-            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
+            Obj = objRsk.GetValue("status_details");
+            status_dtails = Convert.ToInt32(Obj);
             if (status_dtails == 3986841)
             {
                 trial_period_form _trial_period_form = new trial_period_form();
@@ -3923,8 +3929,10 @@ private Label lbl_system_opti = new Label();
         private void btn_clean_mem_optim_Click(object sender, EventArgs e)
         {
             RegistryKey objRsk = Registry.CurrentUser.OpenSubKey(@"Software\VN-PC-Security\Protection", true);
+            object Obj;
             int status_dtails;
-            status_dtails = Convert.ToInt32(objRsk.GetValue("status_details"));
+            Obj = objRsk.GetValue("status_details");
+            status_dtails = Convert.ToInt32(Obj);
             if (status_dtails == 3986841)
             {
                 trial_period_form _trial_period_form = new trial_period_form();
